@@ -9,4 +9,12 @@ namespace SSM2529
         /// </summary>
         bool IsFinishedSerialized { get; set; }
 	}
+
+	public interface ISSM2529_IC
+	{
+		/// <summary>
+		/// Writes a single register to the device.
+		/// </summary>
+		void WriteReg(Analog.FixInt.Register reg);
+	}
 }

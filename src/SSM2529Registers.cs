@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Analog.FixInt;
 using Analog.Data;
 using Analog.BaseLib;
-using Analog.BaseLib.ProtocolBase;
 using Analog.BaseLib.IC;
 
 namespace SSM2529

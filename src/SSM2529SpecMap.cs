@@ -1,11 +1,6 @@
 namespace SSM2529
 {
     using Analog.FixInt;
-    using Analog.FixInt.Blocks;
-    using Analog.FixInt.Devices;
-    using Analog.FixInt.Devices.Attributes;
-    using Analog.FixInt.Devices.Entities;
-    using Analog.UICustomControls;
     using Analog.Data;
 
     public class SSM2529SpecMap : BaseSpiSpecMap
