@@ -13,8 +13,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Physical;
-using Analog.BaseLib.Timing;
 using Analog.FixInt;
 
 

@@ -4,10 +4,8 @@ namespace SSM2529
 	using System.Collections;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Analog;
 	using Analog.FixInt;
 	using Analog.Data;
-	using Analog.CustomControls;
 
 	public partial class Win2529Reg : Form, ISSM2529
 	{

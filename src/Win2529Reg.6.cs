@@ -4,17 +4,9 @@ using System.Windows.Forms;
 
 
 using Analog.Data;
-using Analog.UI;
-using Analog.UI.Control;
-using Analog.DataFlow;
-using Analog.DataFlow.Signals;
-using Analog.DataFlow.Configuration;
 
-using Analog.Surface.Controls;
-using Analog.Surface.Shapes;
 
 using Northwoods.Go;
-using Northwoods.Go.DiagramExtras;
 
 namespace SSM2529
 {

@@ -243,6 +243,7 @@ namespace SSM2529
                 PEQ1.IIRCtrl.numericUpDown5.ValueChanged
                     += UIB2.Bind(this.PEQ1.IIRCtrl.numericUpDown5, "ValueDouble");
                 (this.PEQ1.tableLayout1.filtertypearrnew[i] as ComboBox).Name = i.ToString();
+                (this.PEQ1.tableLayout1.filtertypearrnew[i] as ComboBox).MouseDown += new System.Windows.Forms.MouseEventHandler(this.MultipleSelectFilt_MouseDown);
             }
         }
 

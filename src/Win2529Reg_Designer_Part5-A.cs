@@ -3,12 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Analog.Data;
-using CustomControls;
-using FixIntLib;
-using BaseLib;
-using Analog.UI;
 using CustomADIControls;
-using SSMLib;
 using Northwoods.Go;
 namespace SSM2529
 {

@@ -73,8 +73,6 @@ namespace Analog.Data
 
 		private void SetData(object value, object source)
 		{
-			if (_data != null && value != null && !(_data is string) && value is IConvertible)
-				value = Convert.ChangeType(value, _data.GetType());
 			if (Equals(_data, value))
 				return;
 			_data = value;

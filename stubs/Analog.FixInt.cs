@@ -130,14 +130,10 @@ namespace Analog.FixInt
 		}
 	}
 
-	public class BoolField : BaseBitsField
+	/// <summary>A one-bit field with a name for each value; it can be listed like any named field.</summary>
+	public class BoolField : IntListField
 	{
-		public BoolField(string name, NameInt first, NameInt second) : base(name, false, 1)
-		{
-			Names = new NameInt[] { first, second };
-		}
-
-		public NameInt[] Names { get; private set; }
+		public BoolField(string name, NameInt first, NameInt second) : base(name, false, 1, first, second) { }
 
 		/// <summary>Checked (or the named bool property) shows the bit.</summary>
 		public void BindDataBool(Control control)
