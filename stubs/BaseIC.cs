@@ -148,14 +148,27 @@ namespace Analog.BaseLib.IC
 			return _driver.Write(pack);
 		}
 
+		/// <summary>
+		/// Register packages (mode 0) go one by one; an array of parameters goes to the driver
+		/// whole, for it to load safely.
+		/// </summary>
 		public virtual bool Write(Package[] packs, bool wait)
 		{
 			if (_driver == null || !_allowRegCommunication)
 				return false;
+			bool registers = true;
 			foreach (Package pack in packs)
+			{
 				if (pack.mode != 0 && !SetAddress(pack))
 					return false;
-			return _driver.Write(packs);
+				registers &= pack.mode == 0;
+			}
+			if (!registers)
+				return _driver.Write(packs);
+			bool written = true;
+			foreach (Package pack in packs)
+				written &= _driver.Write(pack);
+			return written;
 		}
 
 		/// <summary>Reads the package; the bytes read go back into the register at its address.</summary>

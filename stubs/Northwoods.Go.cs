@@ -8,6 +8,8 @@ namespace Northwoods.Go
 	/// <summary>The diagram view: a plain control the host draws its parts on.</summary>
 	public class GoView : Control
 	{
+		/// <summary>The context menu last shown on the view.</summary>
+		public GoContextMenu ShownContextMenu { get; set; }
 	}
 
 	public class GoInputEventArgs
@@ -29,5 +31,11 @@ namespace Northwoods.Go
 		}
 
 		public GoView View { get; private set; }
+
+		public void Show(GoView view, Point position)
+		{
+			view.ShownContextMenu = this;
+			base.Show(view, position);
+		}
 	}
 }
