@@ -1,6 +1,6 @@
 // Stand-in for the host program's Analog.FixInt library: the register model. A register packs
 // its fields into its byte in the order they are given, the first field in the lowest bits;
-// fields bind to WinForms controls both ways.
+// fields bind to WinForms controls, both ways (a knob one way, field to knob).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -170,9 +170,14 @@ namespace Analog.FixInt
 				delegate(object v) { return (int)(decimal)v; });
 		}
 
+		/// <summary>
+		/// Shows the field on the control's property, one way: the form carries the control's
+		/// changes back by its own handlers (a knob's UIData), and a bound control set by code
+		/// before that (as UIData does on binding) leaves the field as it is.
+		/// </summary>
 		public void BindData(Control control, string property)
 		{
-			BindProperty(control, property, property == "Value" ? "ValueChanged" : property + "Changed",
+			BindProperty(control, property, null,
 				delegate(int d) { return d; },
 				delegate(object v) { return (int)Math.Round(Convert.ToDouble(v)); });
 		}
