@@ -128,7 +128,7 @@ namespace ParametricEQControl
 				ComboBox subType = NewCombo();
 				TypeComboBox type = new TypeComboBox(subType);
 				type.DropDownStyle = ComboBoxStyle.DropDownList;
-				type.Width = 140;
+				type.Width = 120;
 				type.Items.AddRange(TypeNames);
 				type.SelectedIndex = 0;
 				filtertypearr.Add(type);
@@ -161,13 +161,14 @@ namespace ParametricEQControl
 		{
 			ComboBox box = new ComboBox();
 			box.DropDownStyle = ComboBoxStyle.DropDownList;
-			box.Width = 110;
+			box.Width = 100;
 			return box;
 		}
 
 		private void AddSpin(ArrayList list, int column, int row)
 		{
 			CustomADIControls.MySpinText spin = new CustomADIControls.MySpinText();
+			spin.Width = 60;
 			list.Add(spin);
 			Controls.Add(spin, column, row);
 		}
