@@ -79,6 +79,7 @@ namespace SSM2529
 
 			foreach (DragPoint dp in dragpoints)
 			{
+				dp.MouseDown += new MouseEventHandler(dp_MouseDown);
 				dp.MouseUp += new MouseEventHandler(dp_MouseUp);
 				dp.DoubleClick += new MouseEventHandler(dp_DoubleClick);
 				dp.MouseEnter += new MouseEventHandler(dp_MouseEnter);
@@ -879,6 +880,7 @@ namespace SSM2529
 
 					// Create the control points
 					DragPoint dp = new DragPoint(this, new Size(10, 10));
+					dp.MouseDown += new MouseEventHandler(dp_MouseDown);
 					dp.MouseUp += new MouseEventHandler(dp_MouseUp);
 					dp.DoubleClick += new MouseEventHandler(dp_DoubleClick);
 					dp.MouseEnter += new MouseEventHandler(dp_MouseEnter);
