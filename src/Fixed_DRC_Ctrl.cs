@@ -961,6 +961,7 @@ namespace SSM2529
 						Curves[0].Points.Insert(i + 1, dp);
 
 						DragPoint ndp = new DragPoint(this, new Size(10, 10));
+						ndp.MouseDown += new MouseEventHandler(dp_MouseDown);
 						ndp.MouseUp += new MouseEventHandler(dp_MouseUp);
 						ndp.DoubleClick += new MouseEventHandler(dp_DoubleClick);
 						ndp.MouseEnter += new MouseEventHandler(dp_MouseEnter);
@@ -1068,6 +1069,7 @@ namespace SSM2529
 				{
 					Curves[0].Points.Add(new DataPoint(0, 0));
 					DragPoint ndp = new DragPoint(this, new Size(10, 10));
+					ndp.MouseDown += new MouseEventHandler(dp_MouseDown);
 					ndp.MouseUp += new MouseEventHandler(dp_MouseUp);
 					ndp.DoubleClick += new MouseEventHandler(dp_DoubleClick);
 					ndp.MouseEnter += new MouseEventHandler(dp_MouseEnter);
@@ -1111,6 +1113,7 @@ namespace SSM2529
 				{
 					Curves[0].Points.Add(new DataPoint(0, 0));
 					DragPoint ndp = new DragPoint(this, new Size(10, 10));
+					ndp.MouseDown += new MouseEventHandler(dp_MouseDown);
 					ndp.MouseUp += new MouseEventHandler(dp_MouseUp);
 					ndp.DoubleClick += new MouseEventHandler(dp_DoubleClick);
 					ndp.MouseEnter += new MouseEventHandler(dp_MouseEnter);

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -35,29 +34,18 @@ public class DrcCurveTests
 		Mouse(g, "MouseUp", MouseButtons.Left, to);
 	}
 
-	/// <summary>
-	/// Right click at a spot. The menu waits in its own loop, so the item is clicked from there and
-	/// the menu then closed with the Escape key (xdotool), as the user would.
-	/// </summary>
+	/// <summary>Right click at a spot, then pick the item from the menu that opens.</summary>
 	static void Menu(Fixed_DRC_Ctrl g, DataPoint at, string item)
 	{
 		ContextMenu menu = (ContextMenu)typeof(Fixed_DRC_Ctrl).GetField("contextMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(g);
-		bool closed = false;
-		Thread user = new Thread(delegate ()
-		{
-			Thread.Sleep(300);
-			g.BeginInvoke((MethodInvoker)delegate { menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == item).PerformClick(); });
-			for (int i = 0; i < 10 && !closed; i++)
-			{
-				Thread.Sleep(200);
-				Process.Start("xdotool", "key Escape").WaitForExit();
-			}
-		});
-		user.Start();
-		Mouse(g, "MouseDown", MouseButtons.Right, at);
-		closed = true;
-		user.Join();
-		Application.DoEvents();          // the Escape key's release
+		bool shown = false;
+		EventHandler popup = delegate { shown = true; };
+		menu.Popup += popup;
+		Host.ShowMenu(() => shown ? menu : null, () => Mouse(g, "MouseDown", MouseButtons.Right, at));
+		menu.Popup -= popup;
+		Assert.True(shown);
+		menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == item).PerformClick();
+		Application.DoEvents();
 	}
 
 	static void Key(Fixed_DRC_Ctrl g, Keys keys)

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Analog.BaseLib.Channel;
 using Northwoods.Go;
 using SSM2529;
@@ -68,6 +70,26 @@ static class Host
 	public static void Click(Form form, string button)
 	{
 		Show(Control<Button>(form, button)).PerformClick();
+	}
+
+	/// <summary>
+	/// Runs open, which shows a context menu. The menu runs its own loop, with no timers, until it
+	/// is dismissed, so another thread dismisses it once shown returns it, as a user would.
+	/// </summary>
+	public static void ShowMenu(Func<ContextMenu> shown, Action open)
+	{
+		Thread dismiss = new Thread(delegate()
+		{
+			for (int i = 0; i < 250 && shown() == null; i++)
+				Thread.Sleep(20);
+			Thread.Sleep(200);
+			if (shown() != null)
+				typeof(ContextMenu).GetMethod("Hide", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(shown(), null);
+		});
+		dismiss.Start();
+		open();
+		dismiss.Join();
+		Application.DoEvents();
 	}
 
 	public static object Invoke(object target, string method, params object[] args)

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Northwoods.Go;
@@ -28,25 +26,11 @@ public class HostProgramTests
 		return host;
 	}
 
-	/// <summary>
-	/// Right-clicks the IC; the menu it opens runs its own loop until dismissed, as a user does
-	/// (from another thread, since that loop runs no timers).
-	/// </summary>
 	static void RightClickIC(HostForm host)
 	{
 		host.View.ShownContextMenu = null;
-		Thread dismiss = new Thread(delegate()
-		{
-			while (host.View.ShownContextMenu == null)
-				Thread.Sleep(20);
-			Thread.Sleep(200);
-			typeof(ContextMenu).GetMethod("Hide", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host.View.ShownContextMenu, null);
-		});
-		dismiss.Start();
 		Point p = new Point(HostForm.ICBounds.X + 10, HostForm.ICBounds.Y + 10);
-		typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-			.Invoke(host.View, new object[] { new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0) });
-		dismiss.Join();
+		Host.ShowMenu(() => host.View.ShownContextMenu, () => Host.Invoke(host.View, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0)));
 	}
 
 	static SSM2529Registers Registers(SSM2529_IC ic)
