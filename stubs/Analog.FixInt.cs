@@ -356,11 +356,6 @@ namespace Analog.FixInt
 				ReadBack(reg, EventArgs.Empty);
 		}
 
-		public Register[] Registers
-		{
-			get { return _registerList.ToArray(); }
-		}
-
 		/// <summary>The register whose memory field holds the address, or null.</summary>
 		public Register Find(uint address)
 		{

@@ -83,13 +83,6 @@ namespace Analog.BaseLib.IC
 			}
 		}
 
-		/// <summary>Whether register changes and read-backs reach the hardware.</summary>
-		public bool AllowRegCommunication
-		{
-			get { return _allowRegCommunication; }
-			set { _allowRegCommunication = value; }
-		}
-
 		/// <summary>The control (in the host's window) the IC is drawn in.</summary>
 		public Control PanelCtrl
 		{

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using Analog.Data;
 using CustomADIControls;
@@ -73,7 +72,7 @@ public class EqTests
 	{
 		SSM2529_IC ic = Host.NewIC();
 		Win2529Reg tab = Host.OpenTab(ic);
-		SSM2529Registers regs = (SSM2529Registers)typeof(Win2529Reg).GetField("regs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tab);
+		SSM2529Registers regs = Host.Registers(ic);
 		Host.Show(Host.Control<RadioButton>(tab, "EQman_rbt2")).Checked = true;
 		Host.Control<RadioButton>(tab, "EQ_FORMAT_rbt2").Checked = true;          // EQ_FORMAT is bit 1
 		List<int> written = new List<int>();
@@ -101,8 +100,7 @@ public class EqTests
 		Assert.NotEqual((double)((UIData)tab.uisRep["B01"]).Data, iir.numericUpDown3.ValueDouble);
 
 		ComboBox subType = (ComboBox)table.filtertypearrnew[1];
-		typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
-			.Invoke(subType, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+		Host.Invoke(subType, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 		Assert.Equal(new double[] { Band(tab, "A1"), Band(tab, "A2"), Band(tab, "B0"), Band(tab, "B1"), Band(tab, "B2") },
 			new double[] { iir.numericUpDown1.ValueDouble, iir.numericUpDown2.ValueDouble, iir.numericUpDown3.ValueDouble,
 				iir.numericUpDown4.ValueDouble, iir.numericUpDown5.ValueDouble });

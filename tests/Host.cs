@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
 using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
 using Northwoods.Go;
 using SSM2529;
 
@@ -24,6 +25,12 @@ static class Host
 		if (!ic.Connect(protocol, 0x68))
 			throw new InvalidOperationException("no board");
 		return ic;
+	}
+
+	/// <summary>The IC's register set (the protected _registers of BaseIC).</summary>
+	public static SSM2529Registers Registers(SSM2529_IC ic)
+	{
+		return (SSM2529Registers)typeof(BaseIC).GetProperty("_registers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ic, null);
 	}
 
 	/// <summary>The register tab as the host gets it from GetICForms, shown.</summary>

@@ -33,11 +33,6 @@ public class HostProgramTests
 		Host.ShowMenu(() => host.View.ShownContextMenu, () => Host.Invoke(host.View, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0)));
 	}
 
-	static SSM2529Registers Registers(SSM2529_IC ic)
-	{
-		return (SSM2529Registers)typeof(BaseIC).GetProperty("_registers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ic, null);
-	}
-
 	static MenuItem Item(GoView view, string text)
 	{
 		return view.ShownContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
@@ -78,7 +73,7 @@ public class HostProgramTests
 		HostForm host = StartExample();
 		foreach (int a in new[] { 0, 1, 2, 84, 85 })
 			Board.board_poke(a, 0xAA);
-		SSM2529Registers regs = Registers(host.IC);
+		SSM2529Registers regs = Host.Registers(host.IC);
 		host.IC.DownLoad();
 		Assert.Equal(new[] { 0x23, regs.REG01.Data, 0xAA, regs.EQ_CTRL1.Data, regs.EQ_CTRL2.Data },
 			new[] { 0, 1, 2, 84, 85 }.Select(Board.board_peek).ToArray());
@@ -115,7 +110,7 @@ public class HostProgramTests
 	public void SavedProjectRestoresRegistersAndTheEqTab()
 	{
 		HostForm host = StartExample();
-		SSM2529Registers regs = Registers(host.IC);
+		SSM2529Registers regs = Host.Registers(host.IC);
 		regs.REG05.Data = 0x30;
 		Win2529Reg tab = (Win2529Reg)typeof(SSM2529_IC).GetField("registertab", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host.IC);
 		((CustomADIControls.MySpinText)tab.PEQ1.tableLayout1.frequencyarr[1]).CurrentValue = 2000;
@@ -129,7 +124,7 @@ public class HostProgramTests
 		opened.OpenProject(file);
 		File.Delete(file);
 		Win2529Reg restored = (Win2529Reg)typeof(SSM2529_IC).GetField("registertab", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(opened.IC);
-		SSM2529Registers restoredRegs = Registers(opened.IC);
+		SSM2529Registers restoredRegs = Host.Registers(opened.IC);
 		Assert.Equal(0x30, restoredRegs.REG05.Data);
 		Assert.Equal(2000.0, ((CustomADIControls.MySpinText)restored.PEQ1.tableLayout1.frequencyarr[1]).CurrentValue);
 		Assert.Equal(6.0, ((CustomADIControls.MySpinText)restored.PEQ1.tableLayout1.Gainarr[1]).CurrentValue);

@@ -23,14 +23,14 @@ public class ICTests
 
 		Host.SetBoardByte(ic, 0x0e, 0xc0);          // PLL lock bits set by the part
 		Host.Click(tab, "readPLL_but");
-		Assert.Equal(0xc0, ((SSM2529Registers)Registers(ic)).REG0E.Data);
+		Assert.Equal(0xc0, Host.Registers(ic).REG0E.Data);
 	}
 
 	[Fact]
 	public void CoefficientRegistersAreNotWrittenOnChange()
 	{
 		SSM2529_IC ic = Host.NewIC();
-		SSM2529Registers regs = (SSM2529Registers)Registers(ic);
+		SSM2529Registers regs = Host.Registers(ic);
 		regs.EQ1_COEF0_HI.Data = 0x12;
 		regs.REG10.Data = 0x34;
 		Assert.Equal(0, Board.board_peek(22));
@@ -76,10 +76,5 @@ public class ICTests
 		foreach (string hidden in new[] { "MaxDataMemory", "MaxProgramMemory", "Channel", "HWInputs", "HWVolumeControls", "MaxParameterMemory", "Type", "HWOutputs", "AvailableDataMem" })
 			Assert.DoesNotContain(hidden, shown);
 		Assert.Contains("MaxDataMemory", TypeDescriptor.GetProperties(ic).Cast<PropertyDescriptor>().Select(p => p.Name));
-	}
-
-	static object Registers(SSM2529_IC ic)
-	{
-		return typeof(BaseIC).GetProperty("_registers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ic, null);
 	}
 }
