@@ -134,11 +134,23 @@ namespace Analog.BaseLib.IC
 			return false;
 		}
 
+		/// <summary>
+		/// Whether the packages can be sent: a driver is connected, register communication is on,
+		/// and each parameter package (mode other than 0) has been given its address.
+		/// </summary>
+		private bool CanSend(params Package[] packs)
+		{
+			if (_driver == null || !_allowRegCommunication)
+				return false;
+			foreach (Package pack in packs)
+				if (pack.mode != 0 && !SetAddress(pack))
+					return false;
+			return true;
+		}
+
 		public virtual bool Write(Package pack, bool wait)
 		{
-			if (_driver == null || !_allowRegCommunication || (pack.mode != 0 && !SetAddress(pack)))
-				return false;
-			return _driver.Write(pack);
+			return CanSend(pack) && _driver.Write(pack);
 		}
 
 		/// <summary>
@@ -147,16 +159,9 @@ namespace Analog.BaseLib.IC
 		/// </summary>
 		public virtual bool Write(Package[] packs, bool wait)
 		{
-			if (_driver == null || !_allowRegCommunication)
+			if (!CanSend(packs))
 				return false;
-			bool registers = true;
-			foreach (Package pack in packs)
-			{
-				if (pack.mode != 0 && !SetAddress(pack))
-					return false;
-				registers &= pack.mode == 0;
-			}
-			if (!registers)
+			if (Array.Exists(packs, p => p.mode != 0))
 				return _driver.Write(packs);
 			bool written = true;
 			foreach (Package pack in packs)
@@ -167,9 +172,7 @@ namespace Analog.BaseLib.IC
 		/// <summary>Reads the package; the bytes read go back into the register at its address.</summary>
 		public virtual PackageReturn Read(Package pack, bool wait)
 		{
-			if (_driver == null || !_allowRegCommunication || (pack.mode != 0 && !SetAddress(pack)))
-				return null;
-			PackageReturn ret = _driver.Read(pack);
+			PackageReturn ret = CanSend(pack) ? _driver.Read(pack) : null;
 			if (ret != null)
 				ShowRead(pack);
 			return ret;
@@ -177,12 +180,7 @@ namespace Analog.BaseLib.IC
 
 		public virtual PackageReturn Read(Package[] packs, bool wait)
 		{
-			if (_driver == null || !_allowRegCommunication)
-				return null;
-			foreach (Package pack in packs)
-				if (pack.mode != 0 && !SetAddress(pack))
-					return null;
-			PackageReturn ret = _driver.Read(packs);
+			PackageReturn ret = CanSend(packs) ? _driver.Read(packs) : null;
 			if (ret != null)
 				foreach (Package pack in packs)
 					ShowRead(pack);
