@@ -231,7 +231,7 @@ namespace SSM2529
 
 			} // for each data point END
 
-			Pen gp = new Pen(new SolidBrush(curve.CurveColor), curve.Width);
+			Pen gp = new Pen(curve.CurveColor, curve.Width);
 
 			// Attempts to draw the curve if the tension variable is set
 			if (curve.Tension > 0)
@@ -263,6 +263,8 @@ namespace SSM2529
 
 				// Fill the path within the drawspace with the brush.
 				g.FillPath(brush, myPath);
+				brush.Dispose();
+				myPath.Dispose();
 			} // end if
 
 			// Draws the key points on each curve
@@ -295,6 +297,7 @@ namespace SSM2529
 				case MyCurve.PointType.None :
 					break;
 			} // end switch
+			gp.Dispose();
 
 		} // DrawCurve END
 
@@ -844,7 +847,7 @@ namespace SSM2529
 				} // end if	
 				else
 				{
-					dp1.X = dp1.X;
+					dp1.X = xValue;
 					dp1.Y = xValue + maxgain;
 				} // end if				
 			} // end if
@@ -1011,7 +1014,7 @@ namespace SSM2529
 			// Go ahead and incremenet our index now
 			undoindex++;
 			// We do or do not need to push off a data point to make room
-			if (UndoRedo.Count <= 20)
+			if (undoindex <= 20)
 			{
 				PointF[] points = new PointF[Curves[0].Points.Count];
 				for (int i = 0 ; i < Curves[0].Points.Count ; i++)
@@ -1024,7 +1027,7 @@ namespace SSM2529
 				{
 					UndoRedo.RemoveRange(undoindex + 1, UndoRedo.Count - undoindex - 1);
 				} // end if
-			} // end if (count <= 20)
+			} // end if (undoindex <= 20)
 			else
 			{
 				// Set the index to the end of the array
@@ -1037,7 +1040,7 @@ namespace SSM2529
 					points[i] = new PointF((float)Curves[0].Points[i].X, (float)Curves[0].Points[i].Y);
 
 				UndoRedo.Insert(undoindex, points);
-			} // end if (count > 20)
+			} // end if (undoindex > 20)
 		} // end function
 
 		/// <summary>
@@ -1063,11 +1066,9 @@ namespace SSM2529
 			// If the incoming array has more points then the current data points, add a few
 			if (points.Length > Curves[0].Points.Count)
 			{
-				// The loop bound is recomputed as points are added, so it adds only about half the
-				// missing points. The later loop then indexes points[] by the current count.
-				for (int j = 0 ; j < points.Length - Curves[0].Points.Count ; j++)
+				for (int j = 0, missing = points.Length - Curves[0].Points.Count ; j < missing ; j++)
 				{
-					Curves[0].Points.Add(new DataPoint(0, 0));
+					Curves[0].Points.Add(new DataPoint(points[points.Length - 1].X, 0));
 					DragPoint ndp = new DragPoint(this, new Size(10, 10));
 					ndp.MouseDown += new MouseEventHandler(dp_MouseDown);
 					ndp.MouseUp += new MouseEventHandler(dp_MouseUp);
@@ -1109,9 +1110,9 @@ namespace SSM2529
 			// If the incoming array has more points then the current data points, add a few
 			if (points.Length > Curves[0].Points.Count)
 			{
-				for (int j = 0 ; j < points.Length - Curves[0].Points.Count ; j++)
+				for (int j = 0, missing = points.Length - Curves[0].Points.Count ; j < missing ; j++)
 				{
-					Curves[0].Points.Add(new DataPoint(0, 0));
+					Curves[0].Points.Add(new DataPoint(points[points.Length - 1].X, 0));
 					DragPoint ndp = new DragPoint(this, new Size(10, 10));
 					ndp.MouseDown += new MouseEventHandler(dp_MouseDown);
 					ndp.MouseUp += new MouseEventHandler(dp_MouseUp);
@@ -1295,11 +1296,10 @@ namespace SSM2529
 							
 							ptval.XValNmTx.Value = (decimal)Curves[0].Points[Curves[0].Points.Count - 1].X;
 							// The last point's Y is capped at 28 before it is shown, presumably to
-							// fit the input field's range; this edits the curve directly without
-							// MoveDataPoint.
+							// fit the input field's range.
 							if (Curves[0].Points[Curves[0].Points.Count - 1].Y > 28)
 							{					
-								Curves[0].Points[Curves[0].Points.Count - 1].Y = 28;
+								MoveDataPoint(Curves[0].Points[Curves[0].Points.Count - 1], Curves[0].Points[Curves[0].Points.Count - 1].X, 28);
 							}
 							ptval.YValNmTx.Value = (decimal)Curves[0].Points[Curves[0].Points.Count - 1].Y;
 							SelectedIndex = Curves[0].Points.Count - 1;

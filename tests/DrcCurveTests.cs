@@ -89,6 +89,7 @@ public class DrcCurveTests
 		Mouse(g, "MouseDown", MouseButtons.Left, p);
 		Host.Invoke(g, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, -30, -30, 0));
 		Mouse(g, "MouseUp", MouseButtons.Left, p);
+		Assert.Equal(-96, p.X);
 		Assert.Equal(-6, p.Y);
 		Assert.Equal(-96, g.Curves[0].Points[2].X);
 	}
@@ -112,6 +113,33 @@ public class DrcCurveTests
 		Key(g, Keys.Control | Keys.Y);
 		Assert.Equal(-30, g.Curves[0].Points[3].X, 0);
 		Assert.Equal(second, Ys(g.Curves[1]), new Tolerance());
+
+		// States holding two points more than the curve
+		DataPoint[] b = g.BreakPoints;
+		g.BreakPoints = new DataPoint[] { b[0], b[1], b[4], b[5], b[6] };
+		Key(g, Keys.Control | Keys.Z);
+		Assert.Equal(first, Ys(g.Curves[1]), new Tolerance());
+		g.BreakPoints = new DataPoint[] { b[0], b[1], b[4], b[5], b[6] };
+		Key(g, Keys.Control | Keys.Y);
+		Assert.Equal(7, g.Curves[0].Points.Count);
+		Assert.Equal(second, Ys(g.Curves[1]), new Tolerance());
+	}
+
+	[Fact]
+	public void AnEditAfterUndoInAFullHistoryDropsTheUndoneStates()
+	{
+		Fixed_DRC_Ctrl g = OpenCurve();
+		for (int k = 1; k <= 20; k++)          // 21 states, the most kept
+			Drag(g, 3, new DataPoint(-72 + 2 * k, -72 + 2 * k));
+		for (int k = 0; k < 3; k++)
+			Key(g, Keys.Control | Keys.Z);
+		Drag(g, 3, new DataPoint(-20, -20));
+
+		Key(g, Keys.Control | Keys.Z);
+		Assert.Equal(-38, g.Curves[0].Points[3].X, 0);
+		Key(g, Keys.Control | Keys.Y);
+		Key(g, Keys.Control | Keys.Y);
+		Assert.Equal(-20, g.Curves[0].Points[3].X, 0);
 	}
 
 	class Tolerance : System.Collections.Generic.IEqualityComparer<double>
