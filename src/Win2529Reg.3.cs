@@ -716,8 +716,8 @@ namespace SSM2529
 		}
 
 		/// <summary>
-		/// Band 6 first clears and disables its row checkboxes in the table, then mirrors the
-		/// enable into the bypass box.
+		/// Band 6 first clears and disables its second-section checkbox in the table, keeping the
+		/// first section locked on as set up, then mirrors the enable into the bypass box.
 		/// </summary>
 		private void EQ6_Enable(object sender, System.EventArgs e)
 		{
@@ -751,6 +751,10 @@ namespace SSM2529
 			}
 		}
 
+		// The handlers that bind the IIR editor's five boxes to the chosen band's A1, A2, B0, B1
+		// and B2; choosing another band replaces them.
+		private EventHandler[] iirBindings = new EventHandler[5];
+
 		/// <summary>
 		/// The sender's control name is the suffix of the A1/A2/B0/B1/B2 keys, and uisRep must hold
 		/// all five for it. Nothing happens while no IIR editor is open.
@@ -760,11 +764,16 @@ namespace SSM2529
 			if (PEQ1.IIRCtrl != null)
 			{
 				string number = (sender as System.Windows.Forms.Control).Name;
-				PEQ1.IIRCtrl.numericUpDown1.ValueChanged += (uisRep["A1" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown1, "ValueDouble");
-				PEQ1.IIRCtrl.numericUpDown2.ValueChanged += (uisRep["A2" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown2, "ValueDouble");
-				PEQ1.IIRCtrl.numericUpDown3.ValueChanged += (uisRep["B0" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown3, "ValueDouble");
-				PEQ1.IIRCtrl.numericUpDown4.ValueChanged += (uisRep["B1" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown4, "ValueDouble");
-				PEQ1.IIRCtrl.numericUpDown5.ValueChanged += (uisRep["B2" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown5, "ValueDouble");
+				PEQ1.IIRCtrl.numericUpDown1.ValueChanged -= iirBindings[0];
+				PEQ1.IIRCtrl.numericUpDown2.ValueChanged -= iirBindings[1];
+				PEQ1.IIRCtrl.numericUpDown3.ValueChanged -= iirBindings[2];
+				PEQ1.IIRCtrl.numericUpDown4.ValueChanged -= iirBindings[3];
+				PEQ1.IIRCtrl.numericUpDown5.ValueChanged -= iirBindings[4];
+				PEQ1.IIRCtrl.numericUpDown1.ValueChanged += iirBindings[0] = (uisRep["A1" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown1, "ValueDouble");
+				PEQ1.IIRCtrl.numericUpDown2.ValueChanged += iirBindings[1] = (uisRep["A2" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown2, "ValueDouble");
+				PEQ1.IIRCtrl.numericUpDown3.ValueChanged += iirBindings[2] = (uisRep["B0" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown3, "ValueDouble");
+				PEQ1.IIRCtrl.numericUpDown4.ValueChanged += iirBindings[3] = (uisRep["B1" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown4, "ValueDouble");
+				PEQ1.IIRCtrl.numericUpDown5.ValueChanged += iirBindings[4] = (uisRep["B2" + number] as IUIBindable).Bind(PEQ1.IIRCtrl.numericUpDown5, "ValueDouble");
 			}
 		} 
 

@@ -204,21 +204,24 @@ namespace SSM2529
                     += UIGain2.Bind(this.PEQ1.tableLayout1.Gain2arr[i] as CustomADIControls.MySpinText, "CurrentValue");
 
                 // The coefficient values for every band bind to the same five shared numeric
-                // controls in IIRCtrl. Each pass of the loop therefore adds one more handler to
-                // those controls, so a change there reaches all seven bands.
+                // controls in IIRCtrl. Each pass of the loop replaces the previous band's handler
+                // on those controls, so a change there reaches the last band until another is
+                // chosen.
                 A1[i] = new Analog.Data.UIData(this, "A1" + i.ToString(), 0.0);
                 A1[i].DataChanged += new EventHandler(FilterPackData);
                 uisRep.Add(A1[i]);
                 Analog.Data.IUIBindable UIA1 = uisRep["A1" + i.ToString()] as Analog.Data.IUIBindable;
+                PEQ1.IIRCtrl.numericUpDown1.ValueChanged -= iirBindings[0];
                 PEQ1.IIRCtrl.numericUpDown1.ValueChanged
-                    += UIA1.Bind(this.PEQ1.IIRCtrl.numericUpDown1, "ValueDouble");
+                    += iirBindings[0] = UIA1.Bind(this.PEQ1.IIRCtrl.numericUpDown1, "ValueDouble");
 
                 A2[i] = new Analog.Data.UIData(this, "A2" + i.ToString(), 0.0);
                 A2[i].DataChanged += new EventHandler(FilterPackData);
                 uisRep.Add(A2[i]);
                 Analog.Data.IUIBindable UIA2 = uisRep["A2" + i.ToString()] as Analog.Data.IUIBindable;
+                PEQ1.IIRCtrl.numericUpDown2.ValueChanged -= iirBindings[1];
                 PEQ1.IIRCtrl.numericUpDown2.ValueChanged
-                    += UIA2.Bind(this.PEQ1.IIRCtrl.numericUpDown2, "ValueDouble");
+                    += iirBindings[1] = UIA2.Bind(this.PEQ1.IIRCtrl.numericUpDown2, "ValueDouble");
 
                 // B0 defaults to 1 and the other coefficients to 0, which gives a pass-through
                 // biquad until real coefficients are set.
@@ -226,22 +229,25 @@ namespace SSM2529
                 B0[i].DataChanged += new EventHandler(FilterPackData);
                 uisRep.Add(B0[i]);
                 Analog.Data.IUIBindable UIB0 = uisRep["B0" + i.ToString()] as Analog.Data.IUIBindable;
+                PEQ1.IIRCtrl.numericUpDown3.ValueChanged -= iirBindings[2];
                 PEQ1.IIRCtrl.numericUpDown3.ValueChanged
-                    += UIB0.Bind(this.PEQ1.IIRCtrl.numericUpDown3, "ValueDouble");
+                    += iirBindings[2] = UIB0.Bind(this.PEQ1.IIRCtrl.numericUpDown3, "ValueDouble");
 
                 B1[i] = new Analog.Data.UIData(this, "B1" + i.ToString(), 0.0);
                 B1[i].DataChanged += new EventHandler(FilterPackData);
                 uisRep.Add(B1[i]);
                 Analog.Data.IUIBindable UIB1 = uisRep["B1" + i.ToString()] as Analog.Data.IUIBindable;
+                PEQ1.IIRCtrl.numericUpDown4.ValueChanged -= iirBindings[3];
                 PEQ1.IIRCtrl.numericUpDown4.ValueChanged
-                    += UIB1.Bind(this.PEQ1.IIRCtrl.numericUpDown4, "ValueDouble");
+                    += iirBindings[3] = UIB1.Bind(this.PEQ1.IIRCtrl.numericUpDown4, "ValueDouble");
 
                 B2[i] = new Analog.Data.UIData(this, "B2" + i.ToString(), 0.0);
                 B2[i].DataChanged += new EventHandler(FilterPackData);
                 uisRep.Add(B2[i]);
                 Analog.Data.IUIBindable UIB2 = uisRep["B2" + i.ToString()] as Analog.Data.IUIBindable;
+                PEQ1.IIRCtrl.numericUpDown5.ValueChanged -= iirBindings[4];
                 PEQ1.IIRCtrl.numericUpDown5.ValueChanged
-                    += UIB2.Bind(this.PEQ1.IIRCtrl.numericUpDown5, "ValueDouble");
+                    += iirBindings[4] = UIB2.Bind(this.PEQ1.IIRCtrl.numericUpDown5, "ValueDouble");
                 (this.PEQ1.tableLayout1.filtertypearrnew[i] as ComboBox).Name = i.ToString();
                 (this.PEQ1.tableLayout1.filtertypearrnew[i] as ComboBox).MouseDown += new System.Windows.Forms.MouseEventHandler(this.MultipleSelectFilt_MouseDown);
             }
@@ -358,12 +364,12 @@ namespace SSM2529
                         break;
 
                     case CurveType.NT:
-                        // Here the noise slider moved. The expander is raised to the noise value,
-                        // but point 3 is drawn from the expander value read before that change.
+                        // Here the noise slider moved. Raising it above the expander raises the
+                        // expander, and point 3, to the noise value.
                         if ((double)this.slidersData[expIDX].Data < (double)this.slidersData[noiseIDX].Data)
                         {
-                            DRCGraph.Curves[0].Points[3].X = (double)this.slidersData[expIDX].Data;
-                            DRCGraph.Curves[0].Points[3].Y = (double)this.slidersData[expIDX].Data;
+                            DRCGraph.Curves[0].Points[3].X = (double)this.slidersData[noiseIDX].Data;
+                            DRCGraph.Curves[0].Points[3].Y = (double)this.slidersData[noiseIDX].Data;
                             this.slidersData[expIDX].Data = (double)this.slidersData[noiseIDX].Data;
                         } if ((double)this.slidersData[sminIDX].Data > (double)this.slidersData[noiseIDX].Data)
                         {
@@ -469,9 +475,9 @@ namespace SSM2529
                 case 10: HLDlbl.Text = "343.04 ms"; break;
                 case 11: HLDlbl.Text = "0.686 s"; break;
                 case 12: HLDlbl.Text = "1.372 s"; break;
-                case 13: HLDlbl.Text = "2.774 s"; break;
-                case 14: HLDlbl.Text = "5.548 s"; break;
-                case 15: HLDlbl.Text = "11.096 s"; break;
+                case 13: HLDlbl.Text = "2.744 s"; break;
+                case 14: HLDlbl.Text = "5.488 s"; break;
+                case 15: HLDlbl.Text = "10.976 s"; break;
             }
         }
         #endregion SetDRC_HoldTimeLabel
@@ -493,7 +499,7 @@ namespace SSM2529
                 case 5: lab.Text = "24 ms"; break;
                 case 6: lab.Text = "48 ms"; break;
                 case 7: lab.Text = "96 ms"; break;
-                case 8: lab.Text = "193 ms"; break;
+                case 8: lab.Text = "192 ms"; break;
                 case 9: lab.Text = "384 ms"; break;
                 case 10: lab.Text = "768 ms"; break;
                 case 11: lab.Text = "1.536 s"; break;

@@ -104,6 +104,14 @@ public class EqTests
 		Assert.Equal(new double[] { Band(tab, "A1"), Band(tab, "A2"), Band(tab, "B0"), Band(tab, "B1"), Band(tab, "B2") },
 			new double[] { iir.numericUpDown1.ValueDouble, iir.numericUpDown2.ValueDouble, iir.numericUpDown3.ValueDouble,
 				iir.numericUpDown4.ValueDouble, iir.numericUpDown5.ValueDouble });
+		// After band 3 is picked, a typed coefficient reaches band 3 alone
+		int band2Changes = 0, band3Changes = 0;
+		((UIData)tab.uisRep["B01"]).DataChanged += delegate { band2Changes++; };
+		((UIData)tab.uisRep["B02"]).DataChanged += delegate { band3Changes++; };
+		Host.Invoke((ComboBox)table.filtertypearrnew[2], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+		iir.numericUpDown3.Value = 0.5m;
+		Assert.Equal(0, band2Changes);
+		Assert.NotEqual(0, band3Changes);
 	}
 
 	static double Band(Win2529Reg tab, string coefficient)
