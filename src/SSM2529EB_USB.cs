@@ -182,6 +182,7 @@ namespace SSM2529
 			PreservedRegValues(pack);
 			SetPackPartProtocol(pack);
 			MemoryField mf = spiSpecMap.GetMemoryField(pack.address);
+			bool flushed = true;
 			if (mf.IsRam)
 			{
 				// Modes 0 and 3 write RAM directly. Mode 1 goes through the safeload registers.
@@ -191,7 +192,7 @@ namespace SSM2529
 					//Send Data Write Request  
 					WriteData(pack.address,pack.values, pack.values.Length);
 					//Send Data to Device
-					Flush();
+					flushed = Flush();
 				}
 				else if (pack.mode == 1)
 				{
@@ -205,10 +206,11 @@ namespace SSM2529
 				//Send Data Write Request  
 				WriteData(pack.address,pack.values, pack.values.Length);
 				//Send Data to Device
-				Flush();
+				flushed = Flush();
 			}
-			// Flush failures are not reported; this method always returns true.
-			return true;
+			// A failed flush of a direct write is reported. The safeload path flushes each page
+			// itself and, like other RAM modes, returns true.
+			return flushed;
 		}
 		#endregion Write
 
@@ -510,7 +512,7 @@ namespace SSM2529
 				int oddOverflow = pack.values.Length / updateSize;				
 				byte[] addresses = GetAddresses(pack,oddOverflow,true);
 				//Do the write
-				WriteSafeLoad(0,oddOverflow,0,addresses,pack);
+				WriteSafeLoad(0,oddOverflow,extraSize,addresses,pack);
 			}
 			else
 			{
@@ -617,9 +619,10 @@ namespace SSM2529
 			{
 				for(int i = 0; i < sl.BytesWrite; i++)
 				{
-					// With one pack, words are taken from its byte array at page offset
-					// pageNum*ram words. With several packs, each pack supplies one word.
-					write[SxModIndex] = (packs.Length==1)?packs[0].values[(pageNum* ram+j)*sl.BytesWrite + i]:packs[pageNum* ram+j].values[i];
+					// Each register starts with zeroPading zero bytes, then the word. With one pack,
+					// words are taken from its byte array at page offset pageNum*ram words. With
+					// several packs, each pack supplies one word.
+					write[SxModIndex] = (i < zeroPading)?(byte)0:(packs.Length==1)?packs[0].values[(pageNum* ram+j)*(sl.BytesWrite - zeroPading) + i - zeroPading]:packs[pageNum* ram+j].values[i - zeroPading];
 					SxModIndex++;
 				}
 			}

@@ -89,12 +89,12 @@ namespace SSM2529
 			// values make 2 full pages plus a 4-byte remainder.
 			int pageBytes = count * wordBytes;
 			int maxValue = pack.values.Length / pageBytes;
-			// Smaller than one page, so everything goes in a single short write with no padding.
+			// Smaller than one page, so everything goes in a single short write.
 			if (maxValue < 1)
 			{
 				int numWordinPage = pack.values.Length / wordBytes;
 				byte[] addresses = this.GetAddresses(pack, numWordinPage, true);
-				return this.WriteSafeLoad(0, numWordinPage, 0, addresses, new Analog.BaseLib.IC.Package[] { pack });
+				return this.WriteSafeLoad(0, numWordinPage, zeroPadding, addresses, new Analog.BaseLib.IC.Package[] { pack });
 			}
 			int remainder = pack.values.Length % pageBytes;
 			// One address entry per page, including a trailing partial page.
@@ -136,9 +136,10 @@ namespace SSM2529
 			{
 				for (int j = 0; j < safeLoadDataRegs.BytesWrite; j++)
 				{
-					// With a single package, words are taken from its values at page offset; with
-					// several packages, each package supplies one word.
-					values[index] = (packs.Length == 1) ? packs[0].values[((pageNum * pageSize) + i) * safeLoadDataRegs.BytesWrite + j] : packs[(pageNum * pageSize) + i].values[j];
+					// Each register starts with zeroPading zero bytes, then the word. With a single
+					// package, words are taken from its values at page offset; with several
+					// packages, each package supplies one word.
+					values[index] = (j < zeroPading) ? (byte)0 : (packs.Length == 1) ? packs[0].values[((pageNum * pageSize) + i) * (safeLoadDataRegs.BytesWrite - zeroPading) + j - zeroPading] : packs[(pageNum * pageSize) + i].values[j - zeroPading];
 					index++;
 				}
 			}

@@ -460,10 +460,10 @@ namespace SSM2529
 					}
 					if(address1!=null)
 						address1.Close();
-					filedlg.Dispose();
 					// Resets the working directory in case the open-file dialog changed it.
 					Directory.SetCurrentDirectory(dir);
 				}
+				filedlg.Dispose();
 			}
 			else{
 				StreamReader address1=null; 
