@@ -193,8 +193,8 @@ namespace SSM2529
 					// 1. The width we want for the drawspace minus the width of our "unavailable" degree scales (i.e. the decimal part of xnormvalue)
 					// 2. The amount we need to add to the drawspace to account for our decimal "unavailable" space
 					// 3. This is the amount we add to represent the true value of each of the degrees
-					double stupidvariabel = ((drawspace.Width) / (((xnormvalue) + degrees - 2) / degrees)) * (1 - ((xnormvalue) + degrees - 2) / degrees);
-					int truewidth = (int)stupidvariabel + drawspace.Width;
+					double extrawidth = ((drawspace.Width) / (((xnormvalue) + degrees - 2) / degrees)) * (1 - ((xnormvalue) + degrees - 2) / degrees);
+					int truewidth = (int)extrawidth + drawspace.Width;
 					int widthpdeg = truewidth / degrees;
 					
 					xposition = drawspace.X +  (((Math.Log10(xvalue) - Math.Log10(xminvalue)) * widthpdeg));
@@ -220,8 +220,8 @@ namespace SSM2529
 					// 1. The width we want for the drawspace minus the width of our "unavailable" degree scales (i.e. the decimal part of ynormvalue)
 					// 2. The amount we need to add to the drawspace to account for our decimal "unavailable" space
 					// 3. This is the amount we add to represent the true value of each of the degrees
-					double stupidvariabel = ((drawspace.Height) / (((ynormvalue) + degrees - 2) / degrees)) * (1 - ((ynormvalue) + degrees - 2) / degrees);
-					int trueheight = (int)stupidvariabel + drawspace.Height;
+					double extraheight = ((drawspace.Height) / (((ynormvalue) + degrees - 2) / degrees)) * (1 - ((ynormvalue) + degrees - 2) / degrees);
+					int trueheight = (int)extraheight + drawspace.Height;
 					int heightpdeg = trueheight / degrees;
 					
 					yposition = drawspace.Y + drawspace.Height - (((Math.Log10(yvalue) - Math.Log10(yminvalue)) * heightpdeg));
@@ -857,7 +857,7 @@ namespace SSM2529
 			// range, and the exception is swallowed so only the value update takes place.
 			try
 			{
-				(dragpoints[index] as DragPoint).Center = (PointF)ValueToPixelPosition(dp1);
+				(dragpoints[index] as DragPoint).Center = ValueToPixelPosition(dp1);
 			}
 			catch
 			{
@@ -916,7 +916,7 @@ namespace SSM2529
 			foreach (DragPoint dp in dragpoints)
 			{
 				int index = dragpoints.IndexOf(dp);
-				dp.Center = (PointF)ValueToPixelPosition(Curves[0].Points[index]);
+				dp.Center = ValueToPixelPosition(Curves[0].Points[index]);
 				Invalidate();
 			}
 		}
@@ -1163,8 +1163,7 @@ namespace SSM2529
 		/// </summary>
 		private double GetDistance(DataPoint dp1, DataPoint dp2)
 		{
-			double total = Math.Sqrt(Math.Pow(dp1.X - dp2.X, 2) + Math.Pow(dp1.Y - dp2.Y, 2));
-			return total;
+			return Math.Sqrt(Math.Pow(dp1.X - dp2.X, 2) + Math.Pow(dp1.Y - dp2.Y, 2));
 		} // end function
 
 		public event System.EventHandler CurveChanged;
@@ -1433,7 +1432,7 @@ namespace SSM2529
 			}
 			set
 			{
-				base.XMaximumValue = (double)value;
+				base.XMaximumValue = value;
 				UpdatePoints();
 			}
 		}
@@ -1446,7 +1445,7 @@ namespace SSM2529
 			}
 			set
 			{
-				base.XMinimumValue = (double)value;
+				base.XMinimumValue = value;
 				UpdatePoints();
 			}
 		}
