@@ -10,13 +10,8 @@ using Northwoods.Go;
 
 namespace SSM2529
 {
-        #region Ext_file
         public partial class Win2529Reg : System.Windows.Forms.Form, ISSM2529
         {
-        #endregion
-
-        #region class refine
-
             /// <summary>
             /// Sets layout, captions and change handlers; every control field must already be
             /// constructed, since each is dereferenced here.
@@ -1305,5 +1300,4 @@ namespace SSM2529
                 this.lineSegment9.Size = new System.Drawing.Size(1, 83);
             }
         }
-        #endregion 
 }

@@ -17,9 +17,9 @@ namespace SSM2529
         private void InitializeComponentPart5()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Win2529Reg));
-            System.Drawing.Region region1 = new System.Drawing.Region();
-            System.Drawing.Region region2 = new System.Drawing.Region();
-            System.Drawing.Region region3 = new System.Drawing.Region();
+            System.Drawing.Region alcNoiseGateAllRegion = new System.Drawing.Region();
+            System.Drawing.Region alcNoiseGateCenterRegion = new System.Drawing.Region();
+            System.Drawing.Region alcNoiseGateSideRegion = new System.Drawing.Region();
             this.groupBox62.Size = new System.Drawing.Size(521, 131);
             this.groupBox62.TabIndex = 390;
             this.groupBox62.TabStop = false;
@@ -140,8 +140,8 @@ namespace SSM2529
             this.DRCLELTAV_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELTAV_knob.MajorTickPositions")));
             this.DRCLELTAV_knob.MajorTicks = false;
             this.DRCLELTAV_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCLELTAV_knob.MajorTickValues")));
-            this.DRCLELTAV_knob.Maximum = ((double)(15));
-            this.DRCLELTAV_knob.Minimum = ((double)(0));
+            this.DRCLELTAV_knob.Maximum = 15D;
+            this.DRCLELTAV_knob.Minimum = 0D;
             this.DRCLELTAV_knob.MinorTickDivisions = 1;
             this.DRCLELTAV_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELTAV_knob.MinorTickPositions")));
             this.DRCLELTAV_knob.MinorTicks = false;
@@ -177,8 +177,8 @@ namespace SSM2529
             this.DRCHTNOR_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNOR_knob.MajorTickPositions")));
             this.DRCHTNOR_knob.MajorTicks = false;
             this.DRCHTNOR_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNOR_knob.MajorTickValues")));
-            this.DRCHTNOR_knob.Maximum = ((double)(15));
-            this.DRCHTNOR_knob.Minimum = ((double)(0));
+            this.DRCHTNOR_knob.Maximum = 15D;
+            this.DRCHTNOR_knob.Minimum = 0D;
             this.DRCHTNOR_knob.MinorTickDivisions = 1;
             this.DRCHTNOR_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNOR_knob.MinorTickPositions")));
             this.DRCHTNOR_knob.MinorTicks = false;
@@ -214,8 +214,8 @@ namespace SSM2529
             this.DRCHTNG_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNG_knob.MajorTickPositions")));
             this.DRCHTNG_knob.MajorTicks = false;
             this.DRCHTNG_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNG_knob.MajorTickValues")));
-            this.DRCHTNG_knob.Maximum = ((double)(15));
-            this.DRCHTNG_knob.Minimum = ((double)(0));
+            this.DRCHTNG_knob.Maximum = 15D;
+            this.DRCHTNG_knob.Minimum = 0D;
             this.DRCHTNG_knob.MinorTickDivisions = 1;
             this.DRCHTNG_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCHTNG_knob.MinorTickPositions")));
             this.DRCHTNG_knob.MinorTicks = false;
@@ -251,8 +251,8 @@ namespace SSM2529
             this.DRCGSDEC_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCGSDEC_knob.MajorTickPositions")));
             this.DRCGSDEC_knob.MajorTicks = false;
             this.DRCGSDEC_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCGSDEC_knob.MajorTickValues")));
-            this.DRCGSDEC_knob.Maximum = ((double)(15));
-            this.DRCGSDEC_knob.Minimum = ((double)(0));
+            this.DRCGSDEC_knob.Maximum = 15D;
+            this.DRCGSDEC_knob.Minimum = 0D;
             this.DRCGSDEC_knob.MinorTickDivisions = 1;
             this.DRCGSDEC_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCGSDEC_knob.MinorTickPositions")));
             this.DRCGSDEC_knob.MinorTicks = false;
@@ -288,8 +288,8 @@ namespace SSM2529
             this.DRCGSATT_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCGSATT_knob.MajorTickPositions")));
             this.DRCGSATT_knob.MajorTicks = false;
             this.DRCGSATT_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCGSATT_knob.MajorTickValues")));
-            this.DRCGSATT_knob.Maximum = ((double)(15));
-            this.DRCGSATT_knob.Minimum = ((double)(0));
+            this.DRCGSATT_knob.Maximum = 15D;
+            this.DRCGSATT_knob.Minimum = 0D;
             this.DRCGSATT_knob.MinorTickDivisions = 1;
             this.DRCGSATT_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCGSATT_knob.MinorTickPositions")));
             this.DRCGSATT_knob.MinorTicks = false;
@@ -384,8 +384,8 @@ namespace SSM2529
             this.DRCLELDEC_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELDEC_knob.MajorTickPositions")));
             this.DRCLELDEC_knob.MajorTicks = false;
             this.DRCLELDEC_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCLELDEC_knob.MajorTickValues")));
-            this.DRCLELDEC_knob.Maximum = ((double)(15));
-            this.DRCLELDEC_knob.Minimum = ((double)(0));
+            this.DRCLELDEC_knob.Maximum = 15D;
+            this.DRCLELDEC_knob.Minimum = 0D;
             this.DRCLELDEC_knob.MinorTickDivisions = 1;
             this.DRCLELDEC_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELDEC_knob.MinorTickPositions")));
             this.DRCLELDEC_knob.MinorTicks = false;
@@ -445,8 +445,8 @@ namespace SSM2529
             this.DRCLELATT_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELATT_knob.MajorTickPositions")));
             this.DRCLELATT_knob.MajorTicks = false;
             this.DRCLELATT_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("DRCLELATT_knob.MajorTickValues")));
-            this.DRCLELATT_knob.Maximum = ((double)(15));
-            this.DRCLELATT_knob.Minimum = ((double)(0));
+            this.DRCLELATT_knob.Maximum = 15D;
+            this.DRCLELATT_knob.Minimum = 0D;
             this.DRCLELATT_knob.MinorTickDivisions = 1;
             this.DRCLELATT_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("DRCLELATT_knob.MinorTickPositions")));
             this.DRCLELATT_knob.MinorTicks = false;
@@ -679,12 +679,12 @@ namespace SSM2529
             // 
             // ALCNGTH_sldr
             // 
-            this.ALCNGTH_sldr.All = region1;
+            this.ALCNGTH_sldr.All = alcNoiseGateAllRegion;
             this.ALCNGTH_sldr.CanEdit = true;
             this.ALCNGTH_sldr.CanEditMax = true;
             this.ALCNGTH_sldr.CanEditMin = true;
             this.ALCNGTH_sldr.CanEditRes = true;
-            this.ALCNGTH_sldr.CenterRegion = region2;
+            this.ALCNGTH_sldr.CenterRegion = alcNoiseGateCenterRegion;
             this.ALCNGTH_sldr.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ALCNGTH_sldr.FreqLock = false;
             this.ALCNGTH_sldr.HorizontalIncrement = 1;
@@ -706,7 +706,7 @@ namespace SSM2529
             this.ALCNGTH_sldr.Name = "ALCNGTH_sldr";
             this.ALCNGTH_sldr.Resolution = 15;
             this.ALCNGTH_sldr.ShowLabels = true;
-            this.ALCNGTH_sldr.SideRegion = region3;
+            this.ALCNGTH_sldr.SideRegion = alcNoiseGateSideRegion;
             this.ALCNGTH_sldr.Size = new System.Drawing.Size(81, 159);
             this.ALCNGTH_sldr.TabIndex = 1;
             this.ALCNGTH_sldr.TickStyle1 = CustomADIControls.ticks.None;
@@ -798,8 +798,8 @@ namespace SSM2529
             this.ALCNGHLD_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGHLD_knob.MajorTickPositions")));
             this.ALCNGHLD_knob.MajorTicks = false;
             this.ALCNGHLD_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("ALCNGHLD_knob.MajorTickValues")));
-            this.ALCNGHLD_knob.Maximum = ((double)(12));
-            this.ALCNGHLD_knob.Minimum = ((double)(0));
+            this.ALCNGHLD_knob.Maximum = 12D;
+            this.ALCNGHLD_knob.Minimum = 0D;
             this.ALCNGHLD_knob.MinorTickDivisions = 1;
             this.ALCNGHLD_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGHLD_knob.MinorTickPositions")));
             this.ALCNGHLD_knob.MinorTicks = false;
@@ -847,8 +847,8 @@ namespace SSM2529
             this.ALCNGATT_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGATT_knob.MajorTickPositions")));
             this.ALCNGATT_knob.MajorTicks = false;
             this.ALCNGATT_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("ALCNGATT_knob.MajorTickValues")));
-            this.ALCNGATT_knob.Maximum = ((double)(12));
-            this.ALCNGATT_knob.Minimum = ((double)(0));
+            this.ALCNGATT_knob.Maximum = 12D;
+            this.ALCNGATT_knob.Minimum = 0D;
             this.ALCNGATT_knob.MinorTickDivisions = 1;
             this.ALCNGATT_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGATT_knob.MinorTickPositions")));
             this.ALCNGATT_knob.MinorTicks = false;
@@ -896,8 +896,8 @@ namespace SSM2529
             this.ALCNGREC_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGREC_knob.MajorTickPositions")));
             this.ALCNGREC_knob.MajorTicks = false;
             this.ALCNGREC_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("ALCNGREC_knob.MajorTickValues")));
-            this.ALCNGREC_knob.Maximum = ((double)(12));
-            this.ALCNGREC_knob.Minimum = ((double)(0));
+            this.ALCNGREC_knob.Maximum = 12D;
+            this.ALCNGREC_knob.Minimum = 0D;
             this.ALCNGREC_knob.MinorTickDivisions = 1;
             this.ALCNGREC_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCNGREC_knob.MinorTickPositions")));
             this.ALCNGREC_knob.MinorTicks = false;
@@ -1050,8 +1050,8 @@ namespace SSM2529
             this.ALCTAV_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCTAV_knob.MajorTickPositions")));
             this.ALCTAV_knob.MajorTicks = false;
             this.ALCTAV_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("ALCTAV_knob.MajorTickValues")));
-            this.ALCTAV_knob.Maximum = ((double)(12));
-            this.ALCTAV_knob.Minimum = ((double)(0));
+            this.ALCTAV_knob.Maximum = 12D;
+            this.ALCTAV_knob.Minimum = 0D;
             this.ALCTAV_knob.MinorTickDivisions = 1;
             this.ALCTAV_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCTAV_knob.MinorTickPositions")));
             this.ALCTAV_knob.MinorTicks = false;
@@ -1087,8 +1087,8 @@ namespace SSM2529
             this.ALCREC_knob.MajorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCREC_knob.MajorTickPositions")));
             this.ALCREC_knob.MajorTicks = false;
             this.ALCREC_knob.MajorTickValues = ((System.Collections.ArrayList)(resources.GetObject("ALCREC_knob.MajorTickValues")));
-            this.ALCREC_knob.Maximum = ((double)(12));
-            this.ALCREC_knob.Minimum = ((double)(0));
+            this.ALCREC_knob.Maximum = 12D;
+            this.ALCREC_knob.Minimum = 0D;
             this.ALCREC_knob.MinorTickDivisions = 1;
             this.ALCREC_knob.MinorTickPositions = ((System.Collections.ArrayList)(resources.GetObject("ALCREC_knob.MinorTickPositions")));
             this.ALCREC_knob.MinorTicks = false;

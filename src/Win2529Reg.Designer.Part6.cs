@@ -15,17 +15,17 @@ namespace SSM2529
         private void InitializeComponentPart6()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Win2529Reg));
-            System.Drawing.Region region87 = new System.Drawing.Region();
-            System.Drawing.Region region88 = new System.Drawing.Region();
-            System.Drawing.Region region89 = new System.Drawing.Region();
-            System.Drawing.Region region90 = new System.Drawing.Region();
-            System.Drawing.Region region91 = new System.Drawing.Region();
-            System.Drawing.Region region92 = new System.Drawing.Region();
-            System.Drawing.Region region93 = new System.Drawing.Region();
-            System.Drawing.Region region94 = new System.Drawing.Region();
-            System.Drawing.Region region95 = new System.Drawing.Region();
-            System.Drawing.Region region96 = new System.Drawing.Region();
-            System.Drawing.Region region97 = new System.Drawing.Region();
+            System.Drawing.Region alcRefAllRegion = new System.Drawing.Region();
+            System.Drawing.Region alcRefCenterRegion = new System.Drawing.Region();
+            System.Drawing.Region alcRefSideRegion = new System.Drawing.Region();
+            System.Drawing.Region alcLevelAllRegion = new System.Drawing.Region();
+            System.Drawing.Region alcLevelCenterRegion = new System.Drawing.Region();
+            System.Drawing.Region alcLevelSideRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple1AllRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple1CenterRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple1SideRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple2AllRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple2CenterRegion = new System.Drawing.Region();
             this.ALCREC_knob.ShowLabels = false;
             this.ALCREC_knob.Size = new System.Drawing.Size(67, 67);
             this.ALCREC_knob.TabIndex = 294;
@@ -202,12 +202,12 @@ namespace SSM2529
             // 
             // ALCREF_sldr
             // 
-            this.ALCREF_sldr.All = region87;
+            this.ALCREF_sldr.All = alcRefAllRegion;
             this.ALCREF_sldr.CanEdit = true;
             this.ALCREF_sldr.CanEditMax = true;
             this.ALCREF_sldr.CanEditMin = true;
             this.ALCREF_sldr.CanEditRes = true;
-            this.ALCREF_sldr.CenterRegion = region88;
+            this.ALCREF_sldr.CenterRegion = alcRefCenterRegion;
             this.ALCREF_sldr.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ALCREF_sldr.FreqLock = false;
             this.ALCREF_sldr.HorizontalIncrement = 1D;
@@ -229,7 +229,7 @@ namespace SSM2529
             this.ALCREF_sldr.Name = "ALCREF_sldr";
             this.ALCREF_sldr.Resolution = 15;
             this.ALCREF_sldr.ShowLabels = true;
-            this.ALCREF_sldr.SideRegion = region89;
+            this.ALCREF_sldr.SideRegion = alcRefSideRegion;
             this.ALCREF_sldr.Size = new System.Drawing.Size(81, 159);
             this.ALCREF_sldr.TabIndex = 1;
             this.ALCREF_sldr.TickStyle1 = CustomADIControls.ticks.LEFTTICKS;
@@ -265,12 +265,12 @@ namespace SSM2529
             // 
             // ALCLVL_sldr
             // 
-            this.ALCLVL_sldr.All = region90;
+            this.ALCLVL_sldr.All = alcLevelAllRegion;
             this.ALCLVL_sldr.CanEdit = true;
             this.ALCLVL_sldr.CanEditMax = true;
             this.ALCLVL_sldr.CanEditMin = true;
             this.ALCLVL_sldr.CanEditRes = true;
-            this.ALCLVL_sldr.CenterRegion = region91;
+            this.ALCLVL_sldr.CenterRegion = alcLevelCenterRegion;
             this.ALCLVL_sldr.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ALCLVL_sldr.FreqLock = false;
             this.ALCLVL_sldr.HorizontalIncrement = 1D;
@@ -292,7 +292,7 @@ namespace SSM2529
             this.ALCLVL_sldr.Name = "ALCLVL_sldr";
             this.ALCLVL_sldr.Resolution = 15;
             this.ALCLVL_sldr.ShowLabels = true;
-            this.ALCLVL_sldr.SideRegion = region92;
+            this.ALCLVL_sldr.SideRegion = alcLevelSideRegion;
             this.ALCLVL_sldr.Size = new System.Drawing.Size(81, 159);
             this.ALCLVL_sldr.TabIndex = 1;
             this.ALCLVL_sldr.TickStyle1 = CustomADIControls.ticks.LEFTTICKS;
@@ -533,12 +533,12 @@ namespace SSM2529
             // 
             // mySliderSimple1
             // 
-            this.mySliderSimple1.All = region93;
+            this.mySliderSimple1.All = mySliderSimple1AllRegion;
             this.mySliderSimple1.CanEdit = true;
             this.mySliderSimple1.CanEditMax = true;
             this.mySliderSimple1.CanEditMin = true;
             this.mySliderSimple1.CanEditRes = true;
-            this.mySliderSimple1.CenterRegion = region94;
+            this.mySliderSimple1.CenterRegion = mySliderSimple1CenterRegion;
             this.mySliderSimple1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.mySliderSimple1.FreqLock = false;
             this.mySliderSimple1.HorizontalIncrement = 1D;
@@ -560,7 +560,7 @@ namespace SSM2529
             this.mySliderSimple1.Name = "mySliderSimple1";
             this.mySliderSimple1.Resolution = 15;
             this.mySliderSimple1.ShowLabels = true;
-            this.mySliderSimple1.SideRegion = region95;
+            this.mySliderSimple1.SideRegion = mySliderSimple1SideRegion;
             this.mySliderSimple1.Size = new System.Drawing.Size(81, 159);
             this.mySliderSimple1.TabIndex = 1;
             this.mySliderSimple1.TickStyle1 = CustomADIControls.ticks.LEFTTICKS;
@@ -1125,12 +1125,12 @@ namespace SSM2529
             // 
             // mySliderSimple2
             // 
-            this.mySliderSimple2.All = region96;
+            this.mySliderSimple2.All = mySliderSimple2AllRegion;
             this.mySliderSimple2.CanEdit = true;
             this.mySliderSimple2.CanEditMax = true;
             this.mySliderSimple2.CanEditMin = true;
             this.mySliderSimple2.CanEditRes = true;
-            this.mySliderSimple2.CenterRegion = region97;
+            this.mySliderSimple2.CenterRegion = mySliderSimple2CenterRegion;
             this.mySliderSimple2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.mySliderSimple2.FreqLock = false;
             this.mySliderSimple2.HorizontalIncrement = 1D;

@@ -15,10 +15,10 @@ namespace SSM2529
         /// </summary>
         private void InitializeComponentPart7()
         {
-            System.Drawing.Region aw = new System.Drawing.Region();
-            System.Drawing.Region ax = new System.Drawing.Region();
-            System.Drawing.Region ay = new System.Drawing.Region();
-            System.Drawing.Region az = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple2SideRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple3AllRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple3CenterRegion = new System.Drawing.Region();
+            System.Drawing.Region mySliderSimple3SideRegion = new System.Drawing.Region();
             this.mySliderSimple2.InitialXValue = 1000;
             this.mySliderSimple2.Location = new System.Drawing.Point(3, 1);
             this.mySliderSimple2.MajorTickFrequency = 2;
@@ -37,7 +37,7 @@ namespace SSM2529
             this.mySliderSimple2.Name = "mySliderSimple2";
             this.mySliderSimple2.Resolution = 15;
             this.mySliderSimple2.ShowLabels = true;
-            this.mySliderSimple2.SideRegion = aw;
+            this.mySliderSimple2.SideRegion = mySliderSimple2SideRegion;
             this.mySliderSimple2.Size = new System.Drawing.Size(81, 159);
             this.mySliderSimple2.TabIndex = 1;
             this.mySliderSimple2.TickStyle1 = ticks.None;
@@ -64,12 +64,12 @@ namespace SSM2529
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(85, 182);
             this.panel6.TabIndex = 276;
-            this.mySliderSimple3.All = ax;
+            this.mySliderSimple3.All = mySliderSimple3AllRegion;
             this.mySliderSimple3.CanEdit = true;
             this.mySliderSimple3.CanEditMax = true;
             this.mySliderSimple3.CanEditMin = true;
             this.mySliderSimple3.CanEditRes = true;
-            this.mySliderSimple3.CenterRegion = ay;
+            this.mySliderSimple3.CenterRegion = mySliderSimple3CenterRegion;
             this.mySliderSimple3.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.mySliderSimple3.FreqLock = false;
             this.mySliderSimple3.HorizontalIncrement = 1;
@@ -91,7 +91,7 @@ namespace SSM2529
             this.mySliderSimple3.Name = "mySliderSimple3";
             this.mySliderSimple3.Resolution = 15;
             this.mySliderSimple3.ShowLabels = true;
-            this.mySliderSimple3.SideRegion = az;
+            this.mySliderSimple3.SideRegion = mySliderSimple3SideRegion;
             this.mySliderSimple3.Size = new System.Drawing.Size(81, 159);
             this.mySliderSimple3.TabIndex = 1;
             this.mySliderSimple3.TickStyle1 = ticks.None;

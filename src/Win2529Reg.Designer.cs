@@ -13,12 +13,12 @@ namespace SSM2529
         /// </summary>
         private void InitializeComponent()
         {
-            System.Drawing.Region region1 = new System.Drawing.Region();
-            System.Drawing.Region region2 = new System.Drawing.Region();
-            System.Drawing.Region region3 = new System.Drawing.Region();
-            System.Drawing.Region region4 = new System.Drawing.Region();
-            System.Drawing.Region region5 = new System.Drawing.Region();
-            System.Drawing.Region region6 = new System.Drawing.Region();
+            System.Drawing.Region digVolAllRegion = new System.Drawing.Region();
+            System.Drawing.Region digVolCenterRegion = new System.Drawing.Region();
+            System.Drawing.Region digVolSideRegion = new System.Drawing.Region();
+            System.Drawing.Region digVolAAllRegion = new System.Drawing.Region();
+            System.Drawing.Region digVolACenterRegion = new System.Drawing.Region();
+            System.Drawing.Region digVolASideRegion = new System.Drawing.Region();
             this.tabcontrol1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
@@ -849,12 +849,12 @@ namespace SSM2529
             // 
             // DIG_VOL_sldr
             // 
-            this.DIG_VOL_sldr.All = region1;
+            this.DIG_VOL_sldr.All = digVolAllRegion;
             this.DIG_VOL_sldr.CanEdit = true;
             this.DIG_VOL_sldr.CanEditMax = true;
             this.DIG_VOL_sldr.CanEditMin = true;
             this.DIG_VOL_sldr.CanEditRes = true;
-            this.DIG_VOL_sldr.CenterRegion = region2;
+            this.DIG_VOL_sldr.CenterRegion = digVolCenterRegion;
             this.DIG_VOL_sldr.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DIG_VOL_sldr.FreqLock = false;
             this.DIG_VOL_sldr.HorizontalIncrement = 1D;
@@ -876,7 +876,7 @@ namespace SSM2529
             this.DIG_VOL_sldr.Name = "DIG_VOL_sldr";
             this.DIG_VOL_sldr.Resolution = 255;
             this.DIG_VOL_sldr.ShowLabels = true;
-            this.DIG_VOL_sldr.SideRegion = region3;
+            this.DIG_VOL_sldr.SideRegion = digVolSideRegion;
             this.DIG_VOL_sldr.Size = new System.Drawing.Size(81, 290);
             this.DIG_VOL_sldr.TabIndex = 1;
             this.DIG_VOL_sldr.TickStyle1 = CustomADIControls.ticks.ticks_none;
@@ -913,12 +913,12 @@ namespace SSM2529
             // 
             // DIG_VOLA_sldr
             // 
-            this.DIG_VOLA_sldr.All = region4;
+            this.DIG_VOLA_sldr.All = digVolAAllRegion;
             this.DIG_VOLA_sldr.CanEdit = true;
             this.DIG_VOLA_sldr.CanEditMax = true;
             this.DIG_VOLA_sldr.CanEditMin = true;
             this.DIG_VOLA_sldr.CanEditRes = true;
-            this.DIG_VOLA_sldr.CenterRegion = region5;
+            this.DIG_VOLA_sldr.CenterRegion = digVolACenterRegion;
             this.DIG_VOLA_sldr.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DIG_VOLA_sldr.FreqLock = false;
             this.DIG_VOLA_sldr.HorizontalIncrement = 1D;
@@ -940,7 +940,7 @@ namespace SSM2529
             this.DIG_VOLA_sldr.Name = "DIG_VOLA_sldr";
             this.DIG_VOLA_sldr.Resolution = 255;
             this.DIG_VOLA_sldr.ShowLabels = true;
-            this.DIG_VOLA_sldr.SideRegion = region6;
+            this.DIG_VOLA_sldr.SideRegion = digVolASideRegion;
             this.DIG_VOLA_sldr.Size = new System.Drawing.Size(81, 290);
             this.DIG_VOLA_sldr.TabIndex = 1;
             this.DIG_VOLA_sldr.TickStyle1 = CustomADIControls.ticks.ticks_none;
