@@ -26,7 +26,7 @@ namespace SSM2529
 		protected BaseSpiSpecMap spiSpecMap;
 		protected BitVector32 length;
 		protected BitVector32 address;
-		protected BitVector32 bv1;
+		protected BitVector32 pageAddress;
 		#endregion _Vars
 		#region _Ctor
 		public SSM2529EB_USB()
@@ -149,20 +149,20 @@ namespace SSM2529
 		// open.
 		public override bool DoCommunicationInit()
 		{
-			uint retstate = FT_ListDevices();
-			uint mystate = 0x00;
-			if(retstate != 0x00)
+			uint deviceCount = FT_ListDevices();
+			uint openStatus = 0x00;
+			if(deviceCount != 0x00)
 			{
-				mystate = FT_Open();
-				if (mystate == 0x01)
+				openStatus = FT_Open();
+				if (openStatus == 0x01)
 				{ // if status = 0x01, device is already opened, so the board is reset
 					Close();
-					mystate = FT_Open();
+					openStatus = FT_Open();
 					return true;
 				}
-				else if(mystate != 0x00)
+				else if(openStatus != 0x00)
 					return false; // this else if handles errors
-				else if(mystate == 0x00)
+				else if(openStatus == 0x00)
 					return true; // if device opened, return true, else false
 			}
 
@@ -240,17 +240,17 @@ namespace SSM2529
 			if(flush == false)
 				return null;
 			
-			ulong length=0,txsize=0;
-			FT_GetStatus(ref length, ref txsize);
+			ulong rxsize=0,txsize=0;
+			FT_GetStatus(ref rxsize, ref txsize);
 			int goal = pack.values.Length;
 			int i = 0, timeouts = 0;
 			// Polls until the receive count equals the request size exactly. A timeout is counted
 			// after every 5000 polls followed by a 5 ms sleep, and the sixth timeout purges RX and
 			// returns null. If more bytes arrive than expected, the loop also ends only through
 			// this timeout.
-			while((long)length!=goal)
+			while((long)rxsize!=goal)
 			{
-				FT_GetStatus(ref length, ref txsize);
+				FT_GetStatus(ref rxsize, ref txsize);
 				if(++i > 5000)
 				{
 					i = 0;
@@ -267,11 +267,11 @@ namespace SSM2529
 
 			// Length is zero only when the goal was zero, and then nothing is read. The return
 			// still carries the name but no data.
-			byte[] read = new byte[length];
+			byte[] read = new byte[rxsize];
 			PackageReturn ret = new PackageReturn();
 			ret.Name = pack.parameterName;
 			
-			if(length != 0)
+			if(rxsize != 0)
 			{
 				FT_Read(read, (ulong)read.Length);
 				//Trim Data in case only wort2 was saved
@@ -318,12 +318,12 @@ namespace SSM2529
 			foreach(Package p in packs) p.status = ComStatus.debug;
 			if(flush == false)
 				return null;
-			ulong length=0,txsize=0;
-			FT_GetStatus(ref length, ref txsize);
+			ulong rxsize=0,txsize=0;
+			FT_GetStatus(ref rxsize, ref txsize);
 			int i = 0, timeouts = 0;
-			while((long)length!=goal)
+			while((long)rxsize!=goal)
 			{
-				FT_GetStatus(ref length, ref txsize);
+				FT_GetStatus(ref rxsize, ref txsize);
 				if(++i > 5000)
 				{
 					i = 0;
@@ -338,14 +338,14 @@ namespace SSM2529
 				}
 			}
 
-			byte[] read = new byte[length];
+			byte[] read = new byte[rxsize];
 			PackageReturn ret = new PackageReturn();
 			ret.ReturnData = new double[packs.Length];
 			ret.ReturnBytes = new object[packs.Length];
 			ret.Name = packs[0].parameterName;
 			int offset = 0;
 			
-			if(length != 0)
+			if(rxsize != 0)
 			{
 				FT_Read(read, (ulong)read.Length);
 				for(int i2 = 0; i2 < packs.Length; i2++)
@@ -397,12 +397,12 @@ namespace SSM2529
 			foreach(Package p in packs) p.status = ComStatus.debug;
 			if(flush == false)
 				return null;
-			ulong length=0,txsize=0;
-			FT_GetStatus(ref length, ref txsize);
+			ulong rxsize=0,txsize=0;
+			FT_GetStatus(ref rxsize, ref txsize);
 			int i = 0, timeouts = 0;
-			while((long)length!=goal)
+			while((long)rxsize!=goal)
 			{
-				FT_GetStatus(ref length, ref txsize);
+				FT_GetStatus(ref rxsize, ref txsize);
 				if(++i > 5000)
 				{
 					i = 0;
@@ -423,10 +423,10 @@ namespace SSM2529
 			ret.ReturnData = new double[packs.Length/2];
 			ret.ReturnBytes = new object[packs.Length/2];
 			ret.Name = packs[0].parameterName;
-			byte[] read = new byte[length];
+			byte[] read = new byte[rxsize];
 			int offset = 0;
 		
-			if(length != 0)
+			if(rxsize != 0)
 			{
 				FT_Read(read, (ulong)read.Length);
 				for(int i2 = 0; i2 < packs.Length; i2++)
@@ -473,58 +473,58 @@ namespace SSM2529
 		protected virtual void SafeLoad(Package pack)
 		{
 			//Get Enough info to do the safe load
-			MemoryField d = ((Analog.BaseLib.SigmaSpiSpecMap)spiSpecMap).SafeLoadDataRegs;
-			int ram = (int)d.Size;
+			MemoryField safeLoadDataRegs = ((Analog.BaseLib.SigmaSpiSpecMap)spiSpecMap).SafeLoadDataRegs;
+			int pageSize = (int)safeLoadDataRegs.Size;
 
 			SetPackPartProtocol(pack);
-			MemoryField package = spiSpecMap.GetMemoryField(pack.address);
+			MemoryField mf = spiSpecMap.GetMemoryField(pack.address);
 			int updateSize = spiSpecMap.ParameterRam.BytesWrite;
-			int extraSize = d.BytesWrite - spiSpecMap.ParameterRam.BytesWrite;
+			int zeroPadding = safeLoadDataRegs.BytesWrite - spiSpecMap.ParameterRam.BytesWrite;
 
 			//We only want to do a safeload if we are in the parameter ram memory
 			if(spiSpecMap.ParameterRam.Contain(pack.address))
 			{
 				updateSize = spiSpecMap.ParameterRam.BytesWrite;
-				extraSize = d.BytesWrite - spiSpecMap.ParameterRam.BytesWrite;
+				zeroPadding = safeLoadDataRegs.BytesWrite - spiSpecMap.ParameterRam.BytesWrite;
 			}
 			else if(spiSpecMap is ADICtrls.SpiSpecMap1940)
 			{
-				MemoryField temp = ((ADICtrls.SpiSpecMap1940)spiSpecMap).TargetRam;
-				if(temp.Contain(pack.address))
+				MemoryField targetRam = ((ADICtrls.SpiSpecMap1940)spiSpecMap).TargetRam;
+				if(targetRam.Contain(pack.address))
 				{
-					updateSize = temp.BytesWrite;
-					extraSize = d.BytesWrite - temp.BytesWrite;
+					updateSize = targetRam.BytesWrite;
+					zeroPadding = safeLoadDataRegs.BytesWrite - targetRam.BytesWrite;
 				}
 				else return;
 			}
 			else return;
 
 			//Create appropriate offsets and lengths for rams that fit into the update sizes perfectly and those that don't
-			int updatesPerPrg = ram * updateSize;
+			int pageBytes = pageSize * updateSize;
 			// For example, with 5 data registers and 4 bytes per word a page holds 20 bytes, so 44
 			// bytes give 2 full pages and a remainder of 4 bytes, which is one word.
-			int prgTfers = pack.values.Length / updatesPerPrg;
+			int fullPages = pack.values.Length / pageBytes;
 
 			//If there's more than one page do this, else do it with one page
-			if(prgTfers < 1)
+			if(fullPages < 1)
 			{
 				//Create the Safeload Addresses
-				int oddOverflow = pack.values.Length / updateSize;				
-				byte[] addresses = GetAddresses(pack,oddOverflow,true);
+				int numWordinPage = pack.values.Length / updateSize;				
+				byte[] addresses = GetAddresses(pack,numWordinPage,true);
 				//Do the write
-				WriteSafeLoad(0,oddOverflow,extraSize,addresses,pack);
+				WriteSafeLoad(0,numWordinPage,zeroPadding,addresses,pack);
 			}
 			else
 			{
-				int overflow = pack.values.Length % updatesPerPrg;
+				int overflow = pack.values.Length % pageBytes;
 
 				//Create the Safeload Addresses
-				byte[] addresses = GetAddresses(pack,((prgTfers+ ((overflow==0)?0:1))),true);
+				byte[] addresses = GetAddresses(pack,((fullPages+ ((overflow==0)?0:1))),true);
 
 				//Write the pages that don't over flow
-				for(int i = 0; i < prgTfers; i++)
+				for(int i = 0; i < fullPages; i++)
 				{
-					WriteSafeLoad(i,ram,extraSize,addresses,pack);					
+					WriteSafeLoad(i,pageSize,zeroPadding,addresses,pack);					
 				}
 
 				//Write the pages Write the pages that do over flow
@@ -532,7 +532,7 @@ namespace SSM2529
 				{
 					// The last page's word count is overflow / updateSize. Any bytes beyond a
 					// whole word are dropped.
-					WriteSafeLoad(prgTfers,overflow/updateSize,extraSize,addresses,pack);
+					WriteSafeLoad(fullPages,overflow/updateSize,zeroPadding,addresses,pack);
 				}
 			}
 
@@ -553,13 +553,13 @@ namespace SSM2529
 
 			byte[] addresses;
 
-			foreach(Package Temp in packs)
+			foreach(Package pack in packs)
 			{
-				if(Temp.mode == 3)
+				if(pack.mode == 3)
 				{
-					foreach(Package Temp1 in packs)
+					foreach(Package p in packs)
 					{
-						Write(Temp1);
+						Write(p);
 					}
 					return true;
 				}
@@ -569,10 +569,10 @@ namespace SSM2529
 			if(packs[0].mode == 1)
 			{
 				//Figure out how many transfers we need to do
-				int prgTfers = packs.Length/SafeLoadSize;
+				int fullPages = packs.Length/SafeLoadSize;
 
 				//Get the appropriate addresses
-				if( prgTfers < 1)
+				if( fullPages < 1)
 				{
 					addresses = GetAddresses(packs[0],packs.Length,true);
 					WriteSafeLoad(0,packs.Length,0,addresses,packs);
@@ -582,10 +582,10 @@ namespace SSM2529
 					//Figure out if we need an addition page
 					int overflow = packs.Length%SafeLoadSize;
 					//Create the Safeload Addresses
-					addresses = GetAddresses(packs[0],(prgTfers + ((overflow==0)?0:1)),true);
+					addresses = GetAddresses(packs[0],(fullPages + ((overflow==0)?0:1)),true);
 
 					//Write the pages that don't over flow
-					for(int i = 0; i < prgTfers; i++)
+					for(int i = 0; i < fullPages; i++)
 					{
 						WriteSafeLoad(i,SafeLoadSize,0,addresses,packs);
 					}
@@ -593,7 +593,7 @@ namespace SSM2529
 					//Write the pages Write the pages that do over flow
 					if(overflow > 0)
 					{
-						WriteSafeLoad(prgTfers,overflow,0,addresses,packs);
+						WriteSafeLoad(fullPages,overflow,0,addresses,packs);
 					}
 				}
 			}				
@@ -604,45 +604,45 @@ namespace SSM2529
 		// Sends one page. The data words are written to the safeload data registers first, and
 		// only then the target address and word count, so the update uses complete data. The whole
 		// page goes out in one flush.
-		protected virtual void WriteSafeLoad(int pageNum,int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
+		protected virtual void WriteSafeLoad(int pageNum,int numWordinPage, int zeroPadding, byte[] addresses, params Package[] packs)
 		{
 
 			MemoryField sl = ((Analog.BaseLib.SigmaSpiSpecMap)spiSpecMap).SafeLoadDataRegs;
 			MemoryField slAddres = ((Analog.BaseLib.SigmaSpiSpecMap)spiSpecMap).SafeLoadAddressRegs;
-			int ram = (int)sl.Size;
+			int pageSize = (int)sl.Size;
 
 
 			//fill in the array elements starting from the start of the package
-			int SxModIndex = 0;
+			int index = 0;
 			byte[] write = new byte[numWordinPage*sl.BytesWrite];
 			for(int j = 0; j < numWordinPage;j++)
 			{
 				for(int i = 0; i < sl.BytesWrite; i++)
 				{
-					// Each register starts with zeroPading zero bytes, then the word. With one pack,
-					// words are taken from its byte array at page offset pageNum*ram words. With
+					// Each register starts with zeroPadding zero bytes, then the word. With one pack,
+					// words are taken from its byte array at page offset pageNum*pageSize words. With
 					// several packs, each pack supplies one word.
-					write[SxModIndex] = (i < zeroPading)?(byte)0:(packs.Length==1)?packs[0].values[(pageNum* ram+j)*(sl.BytesWrite - zeroPading) + i - zeroPading]:packs[pageNum* ram+j].values[i - zeroPading];
-					SxModIndex++;
+					write[index] = (i < zeroPadding)?(byte)0:(packs.Length==1)?packs[0].values[(pageNum* pageSize+j)*(sl.BytesWrite - zeroPadding) + i - zeroPadding]:packs[pageNum* pageSize+j].values[i - zeroPadding];
+					index++;
 				}
 			}
 
 			//Write the data first to assure a non lossy safeload
-			WriteData(sl.Start,write,SxModIndex);
+			WriteData(sl.Start,write,index);
 
 			//Creatge a SafeLoad Slot
 			write = new byte[8];
-			BitVector32 tmp = new BitVector32(numWordinPage);
-			write[0] = (byte)0x00; //Zero Pad
-			write[1] = (byte)0x00; //Zero Pad
+			BitVector32 wordCount = new BitVector32(numWordinPage);
+			write[0] = 0x00; //Zero Pad
+			write[1] = 0x00; //Zero Pad
 			write[2] = addresses[pageNum*2];
 			write[3] = addresses[pageNum*2 + 1];
-			write[4] = (byte)0x00;  //Zero Pad - upper slwa bit..used for 20bit reg allocation
-			write[5] = (byte)0x00;  //Zero Pad - if used set to scratch
+			write[4] = 0x00;  //Zero Pad - upper slwa bit..used for 20bit reg allocation
+			write[5] = 0x00;  //Zero Pad - if used set to scratch
 			// The word count goes in the low two bytes of the 8-byte slot, after the two-byte
 			// target address.
-			write[6] = (byte)tmp[byte1];
-			write[7] = (byte)tmp[byte0];
+			write[6] = (byte)wordCount[byte1];
+			write[7] = (byte)wordCount[byte0];
 			//Write the Safeload regs
 			WriteData(slAddres.Start,write,8);
 
@@ -669,12 +669,12 @@ namespace SSM2529
 				startAddress -= (int)slData.Start;
 
 			byte[] addresses = new byte[2 * Pages];
-			bv1 = new BitVector32(startAddress);
+			pageAddress = new BitVector32(startAddress);
 			for(int i = 0; i < addresses.Length; i += 2)
 			{
-				addresses[i] = (byte)bv1[msb];
-				addresses[i + 1] = (byte)bv1[lsb];
-				bv1[all] = bv1.Data + (int)slData.Size;
+				addresses[i] = (byte)pageAddress[msb];
+				addresses[i + 1] = (byte)pageAddress[lsb];
+				pageAddress[all] = pageAddress.Data + (int)slData.Size;
 			}
 			return addresses;
 		}

@@ -58,7 +58,7 @@ namespace SSM2529
 		{
 			Debug.Fail("Why are we safeloading on a codec part?");
 			MemoryField safeLoadDataRegs = ((SigmaSpiSpecMap)this.spiSpecMap).SafeLoadDataRegs;
-			int count = (int)safeLoadDataRegs.Size;
+			int pageSize = (int)safeLoadDataRegs.Size;
 			this.SetPackPartProtocol(pack);
 			MemoryField memoryField = this.spiSpecMap.GetMemoryField(pack.address);
 			int wordBytes = this.spiSpecMap.ParameterRam.BytesWrite;
@@ -87,10 +87,10 @@ namespace SSM2529
 			}
 			// Example: 5 safeload data registers and 4-byte words give a 20-byte page; 44 bytes of
 			// values make 2 full pages plus a 4-byte remainder.
-			int pageBytes = count * wordBytes;
-			int maxValue = pack.values.Length / pageBytes;
+			int pageBytes = pageSize * wordBytes;
+			int fullPages = pack.values.Length / pageBytes;
 			// Smaller than one page, so everything goes in a single short write.
-			if (maxValue < 1)
+			if (fullPages < 1)
 			{
 				int numWordinPage = pack.values.Length / wordBytes;
 				byte[] addresses = this.GetAddresses(pack, numWordinPage, true);
@@ -98,13 +98,13 @@ namespace SSM2529
 			}
 			int remainder = pack.values.Length % pageBytes;
 			// One address entry per page, including a trailing partial page.
-			byte[] buffer2 = this.GetAddresses(pack, maxValue + ((remainder == 0) ? 0 : 1), true);
+			byte[] pageAddresses = this.GetAddresses(pack, fullPages + ((remainder == 0) ? 0 : 1), true);
 			bool failed = false;
 			// Continues after a failed page so the remaining pages are still attempted; any
 			// failure makes the whole call return false.
-			for (int i = 0; i < maxValue; i++)
+			for (int i = 0; i < fullPages; i++)
 			{
-				if (!this.WriteSafeLoad(i, count, zeroPadding, buffer2, new Analog.BaseLib.IC.Package[] { pack }))
+				if (!this.WriteSafeLoad(i, pageSize, zeroPadding, pageAddresses, new Analog.BaseLib.IC.Package[] { pack }))
 				{
 					failed = true;
 				}
@@ -113,7 +113,7 @@ namespace SSM2529
 			{
 				// Any trailing bytes short of a whole word are not written.
 				int remainingWords = remainder / wordBytes;
-				if (!this.WriteSafeLoad(maxValue, remainingWords, zeroPadding, buffer2, new Analog.BaseLib.IC.Package[] { pack }))
+				if (!this.WriteSafeLoad(fullPages, remainingWords, zeroPadding, pageAddresses, new Analog.BaseLib.IC.Package[] { pack }))
 				{
 					failed = true;
 				}
@@ -124,7 +124,7 @@ namespace SSM2529
 
  // Writes one page into the safeload data registers, then writes the target address and word count
  // into the address registers.
- protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Analog.BaseLib.IC.Package[] packs)
+ protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPadding, byte[] addresses, params Analog.BaseLib.IC.Package[] packs)
 		{
 			Debug.Fail("Why are we safeloading on a codec part?");
 			MemoryField safeLoadDataRegs = ((SigmaSpiSpecMap)this.spiSpecMap).SafeLoadDataRegs;
@@ -136,10 +136,10 @@ namespace SSM2529
 			{
 				for (int j = 0; j < safeLoadDataRegs.BytesWrite; j++)
 				{
-					// Each register starts with zeroPading zero bytes, then the word. With a single
+					// Each register starts with zeroPadding zero bytes, then the word. With a single
 					// package, words are taken from its values at page offset; with several
 					// packages, each package supplies one word.
-					values[index] = (j < zeroPading) ? (byte)0 : (packs.Length == 1) ? packs[0].values[((pageNum * pageSize) + i) * (safeLoadDataRegs.BytesWrite - zeroPading) + j - zeroPading] : packs[(pageNum * pageSize) + i].values[j - zeroPading];
+					values[index] = (j < zeroPadding) ? (byte)0 : (packs.Length == 1) ? packs[0].values[((pageNum * pageSize) + i) * (safeLoadDataRegs.BytesWrite - zeroPadding) + j - zeroPadding] : packs[(pageNum * pageSize) + i].values[j - zeroPadding];
 					index++;
 				}
 			}
@@ -151,15 +151,15 @@ namespace SSM2529
 			// 8-byte address-register block: two zero bytes, the 2-byte target address, two zero
 			// bytes, then the 2-byte word count, high byte first.
 			byte[] buffer = new byte[8];
-			BitVector32 vector = new BitVector32(numWordinPage);
+			BitVector32 wordCount = new BitVector32(numWordinPage);
 			buffer[0] = 0;
 			buffer[1] = 0;
 			buffer[2] = addresses[pageNum * 2];
 			buffer[3] = addresses[pageNum * 2 + 1];
 			buffer[4] = 0;
 			buffer[5] = 0;
-			buffer[6] = (byte)vector[BaseHWdriver.byte1];
-			buffer[7] = (byte)vector[BaseHWdriver.byte0];
+			buffer[6] = (byte)wordCount[BaseHWdriver.byte1];
+			buffer[7] = (byte)wordCount[BaseHWdriver.byte0];
 			if (!base.WriteData(safeLoadAddressRegs.Start, 0, buffer, 8))
 			{
 				failed = true;

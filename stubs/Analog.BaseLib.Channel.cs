@@ -186,7 +186,7 @@ namespace Analog.BaseLib.Channel
 
 		protected abstract bool SafeLoad(Package pack);
 
-		protected abstract bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs);
+		protected abstract bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPadding, byte[] addresses, params Package[] packs);
 	}
 
 	/// <summary>
