@@ -217,17 +217,17 @@ namespace SSM2529
 		public override bool OnContextClick(GoInputEventArgs evt, GoView view)
 		{
 			GoContextMenu menu = new GoContextMenu(view);
-			MenuItem text = new MenuItem("Type IC SSM2529");
-			text.Enabled = false;
-			menu.MenuItems.Add(text);
+			MenuItem titleItem = new MenuItem("Type IC SSM2529");
+			titleItem.Enabled = false;
+			menu.MenuItems.Add(titleItem);
 
 			AddSettingsMenus(menu.MenuItems);
 
-			MenuItem addrmapfct = new MenuItem("Register Window", new EventHandler(ReadAddressMap));
-			menu.MenuItems.Add(addrmapfct);
+			MenuItem registerWindowItem = new MenuItem("Register Window", new EventHandler(ReadAddressMap));
+			menu.MenuItems.Add(registerWindowItem);
 
-			MenuItem rwwindow = new MenuItem("Read/Write Window", new EventHandler(ShowReadWriteWnd));
-			menu.MenuItems.Add(rwwindow);
+			MenuItem readWriteItem = new MenuItem("Read/Write Window", new EventHandler(ShowReadWriteWnd));
+			menu.MenuItems.Add(readWriteItem);
 
 			menu.Show(view, evt.ViewPoint);
 			return true;
@@ -273,8 +273,7 @@ namespace SSM2529
 			SSM2529Registers regs = (SSM2529Registers) _registers;
 			if(regs.DownLoadGroups == null)
 				return true;
-			IRegisterGroup[] _groups = regs.DownLoadGroups;
-			foreach(RegisterGroup group in _groups){
+			foreach(RegisterGroup group in regs.DownLoadGroups){
 				this.Write(group.CreatePackArray(_name,true),true);
 			}
 			((ISSM2529)this.registertab).IsFinishedSerialized = true;
@@ -389,8 +388,8 @@ namespace SSM2529
 
 			/* Create SigmaStudio Encoded Math File */ 	
 			ArrayList code_instructions=new ArrayList();	
-			foreach (BaseAlgorithm tmp1 in algorithmarray)
-				foreach(string str in tmp1.Code)				
+			foreach (BaseAlgorithm algorithm in algorithmarray)
+				foreach(string str in algorithm.Code)				
 					code_instructions.Add(str);
 			
 			ArrayList encoddedmath=new ArrayList();
@@ -441,74 +440,70 @@ namespace SSM2529
 		/// </summary>
 		public override void ReadMemoryAddresses(string filename){
 			string dir=Directory.GetCurrentDirectory();
-			ArrayList address=new ArrayList();
+			ArrayList entries=new ArrayList();
 			if(filename==null || filename=="")
 			{
 				OpenFileDialog filedlg = new OpenFileDialog();
 				filedlg.AddExtension=true;
 				filedlg.Filter = "Dat files (*.dat)|*.dat|All files (*.*)|*.*";
 				if(filedlg.ShowDialog() == DialogResult.OK){
-					StreamReader address1=null; 
+					StreamReader reader=null; 
 					try{
-						address1 = new StreamReader(filedlg.FileName);
+						reader = new StreamReader(filedlg.FileName);
 						string str;
-						while((str=address1.ReadLine())!=null)
-							address.Add(str);
+						while((str=reader.ReadLine())!=null)
+							entries.Add(str);
 
 					}catch{
 						MessageBox.Show( "The File could not be read");
 					}
-					if(address1!=null)
-						address1.Close();
+					if(reader!=null)
+						reader.Close();
 					// Resets the working directory in case the open-file dialog changed it.
 					Directory.SetCurrentDirectory(dir);
 				}
 				filedlg.Dispose();
 			}
 			else{
-				StreamReader address1=null; 
+				StreamReader reader=null; 
 				try{
-					address1 = new StreamReader(filename);
+					reader = new StreamReader(filename);
 					string str;
-					while((str=address1.ReadLine())!=null)
-						address.Add(str);
+					while((str=reader.ReadLine())!=null)
+						entries.Add(str);
 
 				}catch{
 					MessageBox.Show( "The File could not be read");
 				}
 				try{
-					// address1 is null when opening failed, so the Close error is ignored.
-					address1.Close();
+					// reader is null when opening failed, so the Close error is ignored.
+					reader.Close();
 				}catch{}
 				Directory.SetCurrentDirectory(dir);
 			}
 			ArrayList indexes=new ArrayList();
-			for(int i=0;i<address.Count;i++){
-				if(((string)address[i]).StartsWith("Cell Name =")){
+			for(int i=0;i<entries.Count;i++){
+				if(((string)entries[i]).StartsWith("Cell Name =")){
 					indexes.Add(i);
 				}
 			}
-			int length=indexes.Count;
 			// Removes from the end so the stored indexes stay valid.
-			for(int i=length-1;i>-1;i--)
-				address.RemoveAt((int)(indexes[i]));
+			for(int i=indexes.Count-1;i>-1;i--)
+				entries.RemoveAt((int)(indexes[i]));
 			indexes.Clear();
-			foreach(string template in address){
-				string[] stringarray=new string[2];
-				stringarray=template.Split(' ');
-				indexes.Add(stringarray);
+			foreach(string line in entries){
+				indexes.Add(line.Split(' '));
 			}
-			address=indexes;
+			entries=indexes;
 
-			foreach (string[] text in address){
-				string[] text1=text;
+			foreach (string[] text in entries){
 				try{
-					uint value=UInt32.Parse(text1[1]);
+					uint value=UInt32.Parse(text[1]);
 					//determine if looking at a cgi or iog name
-					int tmp=text1[0].LastIndexOf("_");
-					if(tmp!=-1)
-						text1[0]=text1[0].Remove(tmp,text1[0].Length-tmp);
-					base.AddressMapFill(text1[0],value);
+					int underscoreIndex=text[0].LastIndexOf("_");
+					if(underscoreIndex!=-1)
+						text[0]=text[0].Remove(underscoreIndex,text[0].Length-underscoreIndex);
+					base.AddressMapFill(text[0],value);
 				}catch{
 					MessageBox.Show( "Error Generating AddressMapFill" );
 				}
