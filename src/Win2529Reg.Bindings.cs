@@ -37,7 +37,6 @@ namespace SSM2529 {
 
             regs = (SSM2529Registers) _regs;
 
-            EventArgs e = new EventArgs();
 
             //REG00 - TOP
             (((FixWord) regs.REG00).GetField("APWDN_EN") as BoolField).BindDataBool(this.APWDN_EN_chbx);
@@ -119,7 +118,7 @@ namespace SSM2529 {
                 DIG_VOL_numtxt.ValueChanged += slidersData[0].BindData(DIG_VOL_numtxt, "Value");
 
                 //setup object that triggers when data from serializable data is updated
-                slidersData[0].DataChanged += new EventHandler(slider0_DataChange);
+                slidersData[0].DataChanged += new EventHandler(slider0_DataChanged);
 
                 //call reg data change handler when the data is changed (normal)
                 regs.REG05.DataChanged += new EventHandler(Reg05DigVol_DataChanged);
@@ -137,7 +136,7 @@ namespace SSM2529 {
                 DIG_VOLA_numtxt.ValueChanged += slidersData[8].BindData(DIG_VOLA_numtxt, "Value");
 
                 //setup object that triggers when data from serializable data is updated
-                slidersData[8].DataChanged += new EventHandler(slider8_DataChange);
+                slidersData[8].DataChanged += new EventHandler(slider8_DataChanged);
 
                 //call reg data change handler when the data is changed (normal)
                 regs.REG06.DataChanged += new EventHandler(Reg06DigVol_DataChanged);

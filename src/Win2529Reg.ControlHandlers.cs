@@ -74,29 +74,27 @@ namespace SSM2529
 		public BitArray Coeff_HI(double fc)
 		{
 
-			int biterror = (int)System.Math.Round(fc * Prescalor, 0);
+			int code = (int)System.Math.Round(fc * Prescalor, 0);
 			// The hex string has 2 to 4 digits for values up to 0xFFFF; a negative int formats as
 			// 8 digits.
-			string bin = String.Format("{0:X2}", biterror);
-			string dat = "";
+			string hex = String.Format("{0:X2}", code);
+			string byteHex = "";
 			// For the 8-digit form of a negative int, keep the last four digits (the low 16 bits).
 			// Example: -1 gives "FFFFFFFF", then "FFFF".
-			if (bin.Length > 4)
+			if (hex.Length > 4)
 			{
-				bin = bin.Substring(4, 4);
+				hex = hex.Substring(4, 4);
 			}
 			// With three digits the first one is the whole high byte. Example: "ABC" gives 0x0A.
-			if (bin.Length == 3)
-				dat = bin.Substring(0, 1);
+			if (hex.Length == 3)
+				byteHex = hex.Substring(0, 1);
 			// A value under 0x100 has a zero high byte.
-			if (bin.Length == 2)
-				dat = "0";
-			if (bin.Length == 4)
-				dat = bin.Substring(0, 2);
-			byte rt = byte.Parse(dat, System.Globalization.NumberStyles.HexNumber);
-			byte[] temp = { rt };
-			BitArray bits5 = new BitArray(temp);
-			return bits5;
+			if (hex.Length == 2)
+				byteHex = "0";
+			if (hex.Length == 4)
+				byteHex = hex.Substring(0, 2);
+			byte hiByte = byte.Parse(byteHex, System.Globalization.NumberStyles.HexNumber);
+			return new BitArray(new byte[] { hiByte });
 		}
 		/// <summary>
 		/// Returns the low byte of round(fc * Prescalor) as bits, using the same digit split as
@@ -105,52 +103,50 @@ namespace SSM2529
 		public BitArray Coeff_LO(double fc)
 		{
 
-			int biterror = (int)System.Math.Round(fc * Prescalor, 0);
-			string bin = String.Format("{0:X2}", biterror);
-			string dat = "";
-			if (bin.Length > 4)
+			int code = (int)System.Math.Round(fc * Prescalor, 0);
+			string hex = String.Format("{0:X2}", code);
+			string byteHex = "";
+			if (hex.Length > 4)
 			{
-				bin = bin.Substring(4, 4);
+				hex = hex.Substring(4, 4);
 			}
 			// With three digits the last two form the low byte. Example: "ABC" gives 0xBC.
-			if (bin.Length == 3)
-				dat = bin.Substring(1, 2);
-			if (bin.Length == 2)
-				dat = bin.Substring(0, 2);
-			if (bin.Length == 4)
-				dat = bin.Substring(2, 2);
-			byte rt = byte.Parse(dat, System.Globalization.NumberStyles.HexNumber);
-			byte[] temp = { rt };
-			BitArray bits5 = new BitArray(temp);
-			return bits5;
+			if (hex.Length == 3)
+				byteHex = hex.Substring(1, 2);
+			if (hex.Length == 2)
+				byteHex = hex.Substring(0, 2);
+			if (hex.Length == 4)
+				byteHex = hex.Substring(2, 2);
+			byte loByte = byte.Parse(byteHex, System.Globalization.NumberStyles.HexNumber);
+			return new BitArray(new byte[] { loByte });
 		}
 
 		/// <summary>
 		/// Splits a 16-bit value into the two byte controls. Example: 1000 is 0x03E8, so HI becomes
 		/// 3 and LO becomes 232.
 		/// </summary>
-		private void SetPLLLoHigh(decimal numText, NumericUpDown LO, NumericUpDown HI)
+		private void SetPLLLoHigh(decimal value, NumericUpDown LO, NumericUpDown HI)
 		{
 			// Converting a decimal rounds to even and throws outside 0..65535.
-			UInt16 biterror = Convert.ToUInt16(numText);
-			string bin = Convert.ToString(biterror, 2);//convert to binary
+			UInt16 word = Convert.ToUInt16(value);
+			string bin = Convert.ToString(word, 2);//convert to binary
 			// Left-pads the binary string to 16 digits so the first eight are always the high
 			// byte.
-			int rowQ = 16 - bin.Length;
-			string temp = "";
-			for (int i = 0; i < rowQ; i++)
+			int padCount = 16 - bin.Length;
+			string zeros = "";
+			for (int i = 0; i < padCount; i++)
 			{
-				temp += "0";
+				zeros += "0";
 			}
-			string binAdd = bin.Insert(0, temp);
-			string hi = binAdd.Substring(0, 8);
-			string lo = binAdd.Substring(8, 8);
-			int n_hi = Convert.ToInt32(hi, 2);
-			int n_lo = Convert.ToInt32(lo, 2);
+			string bin16 = bin.Insert(0, zeros);
+			string hi = bin16.Substring(0, 8);
+			string lo = bin16.Substring(8, 8);
+			int hiByte = Convert.ToInt32(hi, 2);
+			int loByte = Convert.ToInt32(lo, 2);
 			
 			// Setting Value throws if the byte falls outside the control's Minimum..Maximum.
-			LO.Value = (decimal)n_lo;
-			HI.Value = (decimal)n_hi;
+			LO.Value = loByte;
+			HI.Value = hiByte;
 		}
 
 		/// <summary>
@@ -185,7 +181,7 @@ namespace SSM2529
 				}
 				else
 				{
-					ref_conf_result = (1024 / x) * ((double)1 / PLLA_X) * PLLA_R;
+					ref_conf_result = (1024 / x) * (1 / PLLA_X) * PLLA_R;
 				}
 			}
 			else
@@ -197,7 +193,7 @@ namespace SSM2529
 				}
 				else
 				{
-					ref_conf_result = (1024 / x) * ((double)1 / PLLA_X) * (PLLA_R + N / M);
+					ref_conf_result = (1024 / x) * (1 / PLLA_X) * (PLLA_R + N / M);
 				}
 			}
 
@@ -243,14 +239,14 @@ namespace SSM2529
 		private void Reg05DigVol_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG05;
-			slidersData[0].Data = ((((FixWord)regv).Fields[0] as IntField).Data * ((double)-0.375)) + 24;
+			slidersData[0].Data = ((((FixWord)regv).Fields[0] as IntField).Data * -0.375) + 24;
 		}
 		
 		/// <summary>
 		/// Inverse of the mapping in Reg05DigVol_DataChanged; the int cast truncates toward zero.
 		/// Example: 0 dB gives 64.
 		/// </summary>
-		private void slider0_DataChange(object sender, System.EventArgs e)
+		private void slider0_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv= ((SSM2529Registers)_regs).REG05;
 			(((FixWord)regv).Fields[0] as IntField).Data = (int)((-24+(double)slidersData[0].Data)/-0.375);
@@ -262,10 +258,10 @@ namespace SSM2529
 		private void Reg06DigVol_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG06;
-			slidersData[8].Data =  ((((FixWord)regv).Fields[0] as IntField).Data * ((double)-0.375)) + 24;
+			slidersData[8].Data =  ((((FixWord)regv).Fields[0] as IntField).Data * -0.375) + 24;
 		}
 
-		private void slider8_DataChange(object sender, System.EventArgs e)
+		private void slider8_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG06;
 			(((FixWord)regv).Fields[0] as IntField).Data = (int)((-24 + (double)slidersData[8].Data) / -0.375);
@@ -504,7 +500,7 @@ namespace SSM2529
 		private void REG59_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG59;
-			double temp = (double)((((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6);
+			double temp = (((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6;
 			if (temp != (double)slidersData[1].Data)
 			{
 				slidersData[1].Data = temp;
@@ -525,7 +521,7 @@ namespace SSM2529
 		private void REG5A_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG5A;
-			double temp = (double)((((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6);
+			double temp = (((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6;
 			if (temp != (double)slidersData[2].Data)
 			{
 				slidersData[2].Data = temp;
@@ -546,7 +542,7 @@ namespace SSM2529
 		private void REG5B_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG5B;
-			double temp = (double)((((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6);
+			double temp = (((FixWord)regv).Fields[0] as IntField).Data * -0.5 + 6;
 			if (temp != (double)slidersData[3].Data)
 			{
 				slidersData[3].Data = temp;
@@ -583,8 +579,8 @@ namespace SSM2529
 		private void REG5C_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG5C;
-			double temp1 = (double)(-36 - 3 * (((FixWord)regv).Fields[0] as IntField).Data);
-			double temp2 = (double)(-51 - 3 * (((FixWord)regv).Fields[1] as IntField).Data);
+			double temp1 = -36 - 3 * (((FixWord)regv).Fields[0] as IntField).Data;
+			double temp2 = -51 - 3 * (((FixWord)regv).Fields[1] as IntField).Data;
 			if (temp1 != (double)slidersData[4].Data)
 			{
 				slidersData[4].Data = temp1;
@@ -593,7 +589,7 @@ namespace SSM2529
 			{
 				ChangeDRCGraph(MAIN_DRCTRL_grph, 6 ,5 ,4, 2 ,1 ,3, CurveType.ET);
 			}
-			temp2 = (double)(-51 - 3 * (((FixWord)regv).Fields[1] as IntField).Data);
+			temp2 = -51 - 3 * (((FixWord)regv).Fields[1] as IntField).Data;
 			if (temp2 != (double)slidersData[5].Data)
 			{
 				slidersData[5].Data = temp2;
@@ -613,7 +609,7 @@ namespace SSM2529
 		private void REG5D_DataChanged(object sender, System.EventArgs e)
 		{
 			Register regv = ((SSM2529Registers)_regs).REG5D;
-			double temp = (double)(-51 - 3 * (((FixWord)regv).Fields[0] as IntField).Data);
+			double temp = -51 - 3 * (((FixWord)regv).Fields[0] as IntField).Data;
 			if (temp != (double)slidersData[6].Data)
 			{
 				slidersData[6].Data = temp;
@@ -794,13 +790,13 @@ namespace SSM2529
 		/// </summary>
 		private void EQ_UPD_butt_Click(object sender, System.EventArgs e)
 		{
-			int eq_format = (int)regs.EQ_CTRL1.GetField("EQ_FORMAT").Data * 2;
+			int eqFormat = (int)regs.EQ_CTRL1.GetField("EQ_FORMAT").Data * 2;
 			int eqUpdClr = (int)regs.EQ_CTRL1.GetField("EQ_UPD_CLR").Data * 4;
-			int eq_updingVal = (int)regs.EQ_CTRL1.GetField("EQ_UPDING").Data * 8;
-			int eqTemp = 1 + eq_format + eqUpdClr + eq_updingVal;
-			int reEQTemp = eq_format + eqUpdClr + eq_updingVal;
-			regs.EQ_CTRL1.PerformChange(eqTemp,true,true);
-			regs.EQ_CTRL1.PerformChange(reEQTemp, true,true);
+			int eqUpding = (int)regs.EQ_CTRL1.GetField("EQ_UPDING").Data * 8;
+			int updSet = 1 + eqFormat + eqUpdClr + eqUpding;
+			int updCleared = eqFormat + eqUpdClr + eqUpding;
+			regs.EQ_CTRL1.PerformChange(updSet,true,true);
+			regs.EQ_CTRL1.PerformChange(updCleared, true,true);
 		}
 		private void EQUPDING_flag_butt_Click(object sender, EventArgs e)
 		{
@@ -814,13 +810,13 @@ namespace SSM2529
 		/// </summary>
 		private void EQ_UPD_CLR_butt_Click(object sender, EventArgs e)
 		{
-			int eq_upd = (int)regs.EQ_CTRL1.GetField("EQ_UPD").Data;
+			int eqUpd = (int)regs.EQ_CTRL1.GetField("EQ_UPD").Data;
 			int eqFormat = (int)regs.EQ_CTRL1.GetField("EQ_FORMAT").Data * 2;
-			int eq_upding = (int)regs.EQ_CTRL1.GetField("EQ_UPDING").Data * 8;
-			int eqTemp = 4 + eq_upd + eqFormat + eq_upding;
-			int reEQTemp = eq_upd + eqFormat + eq_upding;
-			regs.EQ_CTRL1.PerformChange(eqTemp, true,true);
-			regs.EQ_CTRL1.PerformChange(reEQTemp, true,true);
+			int eqUpding = (int)regs.EQ_CTRL1.GetField("EQ_UPDING").Data * 8;
+			int clrSet = 4 + eqUpd + eqFormat + eqUpding;
+			int clrCleared = eqUpd + eqFormat + eqUpding;
+			regs.EQ_CTRL1.PerformChange(clrSet, true,true);
+			regs.EQ_CTRL1.PerformChange(clrCleared, true,true);
 		}
 
 		/// <summary>

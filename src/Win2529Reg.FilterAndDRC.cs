@@ -14,13 +14,13 @@ namespace SSM2529
 
             PEQ1.button1.Hide();
             PEQ1.button2.Hide();
-            PEQ1.Ymaxcontrol.Value = (Decimal)24;
+            PEQ1.Ymaxcontrol.Value = 24;
             PEQ1.Ymaxcontrol.Enabled = false;
-            PEQ1.Ymincontrol.Value = (Decimal)(-24);
+            PEQ1.Ymincontrol.Value = -24;
             PEQ1.Ymincontrol.Enabled = false;
 
-            PEQ1.Xmincontrol.Value = (decimal)40;
-            PEQ1.Xmaxcontrol.Value = (decimal)12000;
+            PEQ1.Xmincontrol.Value = 40;
+            PEQ1.Xmaxcontrol.Value = 12000;
             PEQ1.Xmaxcontrol.Enabled = false;
             PEQ1.Xmincontrol.Enabled = false;
            
@@ -572,18 +572,18 @@ namespace SSM2529
         /// Only 8 positions exist here, and the rate falls as the knob value rises, from 0.070
         /// dB/ms at 0 to 0.003 dB/ms at 7. Higher values leave the label unchanged.
         /// </summary>
-        private void SetSP_ARLabel(int knobVal, System.Windows.Forms.Label HLDlbl)
+        private void SetSP_ARLabel(int knobVal, System.Windows.Forms.Label lab)
         {
             switch (knobVal)
             {
-                case 0: HLDlbl.Text = "0.070 dB/" + "ms"; break;
-                case 1: HLDlbl.Text = "0.035 dB/" + "ms"; break;
-                case 2: HLDlbl.Text = "0.017 dB/" + "ms"; break;
-                case 3: HLDlbl.Text = "0.012 dB/" + "ms"; break;
-                case 4: HLDlbl.Text = "0.009 dB/" + "ms"; break;
-                case 5: HLDlbl.Text = "0.006 dB/" + "ms"; break;
-                case 6: HLDlbl.Text = "0.004 dB/" + "ms"; break;
-                case 7: HLDlbl.Text = "0.003 dB/" + "ms"; break;
+                case 0: lab.Text = "0.070 dB/" + "ms"; break;
+                case 1: lab.Text = "0.035 dB/" + "ms"; break;
+                case 2: lab.Text = "0.017 dB/" + "ms"; break;
+                case 3: lab.Text = "0.012 dB/" + "ms"; break;
+                case 4: lab.Text = "0.009 dB/" + "ms"; break;
+                case 5: lab.Text = "0.006 dB/" + "ms"; break;
+                case 6: lab.Text = "0.004 dB/" + "ms"; break;
+                case 7: lab.Text = "0.003 dB/" + "ms"; break;
             }
         }
         #endregion SetSP_ARLabel

@@ -139,7 +139,7 @@ namespace SSM2529
 		/// </summary>
 		private void knob8f0_DataChanged(object sender, System.EventArgs e)
 		{			
-			Register tempREG8F = (Register)((SSM2529Registers)_regs).REG8F;
+			Register tempREG8F = ((SSM2529Registers)_regs).REG8F;
 			IntField tempField8F0 = (IntField)tempREG8F.Fields[0];
 			tempField8F0.Data = (int)(double)knobsData[10].Data;
 		}
@@ -149,7 +149,7 @@ namespace SSM2529
 		/// </summary>
 		private void knob8f1_DataChanged(object sender, System.EventArgs e)
 		{			
-			Register tempREG8F = (Register)((SSM2529Registers)_regs).REG8F;
+			Register tempREG8F = ((SSM2529Registers)_regs).REG8F;
 			IntField tempField8F1 = (IntField)tempREG8F.Fields[1];
 			tempField8F1.Data = (int)(double)knobsData[11].Data;		
 		}
@@ -161,7 +161,7 @@ namespace SSM2529
 		/// </summary>
 		private void REG8F_DataChanged(object sender, System.EventArgs e)
 		{			
-			Register tempREG8F = (Register)((SSM2529Registers)_regs).REG8F;
+			Register tempREG8F = ((SSM2529Registers)_regs).REG8F;
 
 			IntField tempField8F0 = (IntField)tempREG8F.Fields[0];
 			knobsData[10].Data = (double)tempField8F0.Data;
@@ -169,11 +169,11 @@ namespace SSM2529
 			IntField tempField8F1 = (IntField)tempREG8F.Fields[1];
 			knobsData[11].Data = (double)tempField8F1.Data;
 
-			int Afilt = (int)(double)knobsData[10].Data;
-			int Rfilt = (int)(double)knobsData[11].Data;
+			int arKnobVal = (int)(double)knobsData[10].Data;
+			int rrKnobVal = (int)(double)knobsData[11].Data;
 
-			SetSP_ARLabel(Afilt, SP_AR_lbl);
-			SetSP_RRLabel(Rfilt, SP_RR_lbl);
+			SetSP_ARLabel(arKnobVal, SP_AR_lbl);
+			SetSP_RRLabel(rrKnobVal, SP_RR_lbl);
 		}
 		#endregion
 		#region Operational_Registers
@@ -185,7 +185,7 @@ namespace SSM2529
 		private void SoftReset_Click(object sender, System.EventArgs e)
 		{			
 			((BaseBitsField)regs.REGFF).PerformChange(0, true, true);
-			((RegisterGroup)regs).PerformRead();
+			regs.PerformRead();
 		}
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace SSM2529
 		{
 			foreach (Register register in regs)
 			{
-				((SSM2529_IC)(object)_current_IC).WriteReg(register);
+				((SSM2529_IC)_current_IC).WriteReg(register);
 				//don't want to write to TEMP_STATUS
 				if(register.Name == regs.REG8F.Name)
 					break;
