@@ -108,7 +108,7 @@ public class EqTests
 		int band2Changes = 0, band3Changes = 0;
 		((UIData)tab.uisRep["B01"]).DataChanged += delegate { band2Changes++; };
 		((UIData)tab.uisRep["B02"]).DataChanged += delegate { band3Changes++; };
-		Host.Invoke((ComboBox)table.filtertypearrnew[2], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+		Host.Invoke(table.filtertypearrnew[2], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 		iir.numericUpDown3.Value = 0.5m;
 		Assert.Equal(0, band2Changes);
 		Assert.NotEqual(0, band3Changes);
