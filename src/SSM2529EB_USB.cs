@@ -780,4 +780,3 @@ namespace SSM2529
 	}
 
 }
-#pragma warning restore 1591, 1570

@@ -10,10 +10,6 @@ using Analog.BaseLib.IC;
 #endregion
 namespace SSM2529
 {
-	#region Using directives
-	
-	#endregion
-
 	public partial class Win2529Reg : System.Windows.Forms.Form, ISSM2529
 	{
 		#region Interface Handlers
